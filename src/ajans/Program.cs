@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using FarsiMsgBox;
-using MohammadDayyanCalendar;
 using System.Threading;
 
 namespace ajans

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Configuration;
 using System.Data.SqlClient;
 
 namespace ajans
@@ -10,10 +11,9 @@ namespace ajans
     class connection
     {
         /// <summary>
-        /// Attaches ajans.mdf from the application's data directory to a local SQL Express user
-        /// instance.
+        /// Opens the database named by the "ajans" connection string in App.config.
         /// </summary>
-        protected SqlConnection objconn = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\ajans.mdf;Integrated Security=True;User Instance=True");
+        protected SqlConnection objconn = new SqlConnection(ConfigurationManager.ConnectionStrings["ajans"].ConnectionString);
         protected SqlCommand    objcomm = new SqlCommand();
         protected SqlDataAdapter objda = new SqlDataAdapter();
         protected DataSet        objds = new DataSet();

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using System.Configuration;
 using System.Data.SqlClient;
 
 namespace ajans
@@ -19,7 +20,7 @@ namespace ajans
             // a new string while open; Close on an already closed connection is allowed.
             objconnection.Close();
 
-            objconnection.ConnectionString = @"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\ajans.mdf;Integrated Security=True;User Instance=True";
+            objconnection.ConnectionString = ConfigurationManager.ConnectionStrings["ajans"].ConnectionString;
             objconnection.Open();
             objcommand.Connection = objconnection;
         }

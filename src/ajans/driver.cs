@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
@@ -29,7 +30,7 @@ namespace ajans
         /// A separate connection, adapter and DataSet, so SelectCountDriver can fill and clear its
         /// own results without emptying a DataSet another select has already returned.
         /// </summary>
-        protected SqlConnection objconnc = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\ajans.mdf;Integrated Security=True;User Instance=True");
+        protected SqlConnection objconnc = new SqlConnection(ConfigurationManager.ConnectionStrings["ajans"].ConnectionString);
         protected SqlCommand objcommc = new SqlCommand();
         protected SqlDataAdapter objdac = new SqlDataAdapter();
         protected DataSet objdsc = new DataSet();

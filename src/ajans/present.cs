@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data;
@@ -17,7 +18,7 @@ namespace ajans
         protected string prs_date;      
         protected string prs_time;
         protected string prs_status;
-        protected SqlConnection objconn = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\ajans.mdf;Integrated Security=True;User Instance=True");
+        protected SqlConnection objconn = new SqlConnection(ConfigurationManager.ConnectionStrings["ajans"].ConnectionString);
         protected SqlCommand objcomm = new SqlCommand();
         protected SqlDataAdapter objda = new SqlDataAdapter();
         

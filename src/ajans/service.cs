@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using MohammadDayyanCalendar;
 
 namespace ajans
 {

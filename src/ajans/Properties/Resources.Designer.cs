@@ -1,0 +1,30 @@
+namespace ajans.Properties
+{
+    /// <summary>
+    /// Strongly typed access to Resources.resx.
+    /// </summary>
+    internal class Resources
+    {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (resourceMan == null)
+                {
+                    resourceMan = new global::System.Resources.ResourceManager("ajans.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap splash
+        {
+            get
+            {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("splash")));
+            }
+        }
+    }
+}
