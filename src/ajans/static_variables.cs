@@ -1,4 +1,7 @@
+using System;
 using System.Collections;
+using System.Globalization;
+using FarsiMsgBox;
 using System.Windows.Forms;
 using System.Data;
 namespace ajans
@@ -59,6 +62,36 @@ namespace ajans
         /// </summary>
         public static Timer timer = new Timer();
         public static string txtTimeNow = "";
+
+        /// <summary>
+        /// A new code is the table's MAX plus one; MAX is DBNull on an empty table, which gives 1.
+        /// </summary>
+        public static string next_code(DataSet ds)
+        {
+            object max = ds.Tables[0].Rows[0]["MAX"];
+            return max is DBNull ? "1" : (Convert.ToInt64(max) + 1).ToString();
+        }
+
+        public static bool is_number(string text)
+        {
+            long number;
+            return long.TryParse(text, out number);
+        }
+
+        /// <summary>
+        /// Today in the Persian calendar, as yyyy/MM/dd.
+        /// </summary>
+        public static string today()
+        {
+            PersianCalendar calendar = new PersianCalendar();
+            DateTime now = DateTime.Now;
+            return calendar.GetYear(now).ToString("0000") + "/" + calendar.GetMonth(now).ToString("00") + "/" + calendar.GetDayOfMonth(now).ToString("00");
+        }
+
+        public static void message(string text)
+        {
+            FarsiMessage.ShowMessageBox(text, "پیغام", 1, MsgIcon.Error);
+        }
         
 
 
