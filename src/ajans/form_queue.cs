@@ -14,13 +14,7 @@ namespace ajans
 
         private void form_queue_Load(object sender, EventArgs e)
         {
-            if (static_variables.dtQueue.Columns.Count == 0)
-            {
-                static_variables.dtQueue.Columns.Add("کد درخواست");
-                static_variables.dtQueue.Columns.Add("تاریخ و ساعت");
-                static_variables.dtQueue.Columns.Add("هشدار");
-            }
-            dgv_queue.DataSource = static_variables.dtQueue;
+            dgv_queue.DataSource = queue_table();
             refresh();
         }
 
@@ -37,6 +31,17 @@ namespace ajans
             dgv_codes.DataSource = new request().SelectQueue3().Tables[0];
         }
 
+        private static DataTable queue_table()
+        {
+            if (static_variables.dtQueue.Columns.Count == 0)
+            {
+                static_variables.dtQueue.Columns.Add("کد درخواست");
+                static_variables.dtQueue.Columns.Add("تاریخ و ساعت");
+                static_variables.dtQueue.Columns.Add("هشدار");
+            }
+            return static_variables.dtQueue;
+        }
+
         /// <summary>
         /// Queues a request with its alarm time, in the table and in the lists that outlive this
         /// screen.
@@ -47,7 +52,7 @@ namespace ajans
             static_variables.arrayQueue.Add(reqID);
             static_variables.arrayQueue2.Add(date + "," + time);
             static_variables.arrayQueue3.Add(alarm);
-            static_variables.dtQueue.Rows.Add(reqID, date + "," + time, alarm);
+            queue_table().Rows.Add(reqID, date + "," + time, alarm);
         }
 
         /// <summary>

@@ -1,5 +1,7 @@
 using System;
+using System.Configuration;
 using System.Data;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
@@ -34,13 +36,18 @@ namespace ajans.Tests
         }
 
         /// <summary>
-        /// Empties every table as "delete all information" does, and seeds the first run.
+        /// Empties every table as "delete all information" does, seeds the first run, and puts
+        /// back the counter row of ajans.sql, which nothing in the program seeds.
         /// </summary>
         public static void clear()
         {
             new report().DeleteAllInformation();
             form_login.seed();
-            new present().UpdateCountNull();
+            using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["ajans"].ConnectionString))
+            {
+                connection.Open();
+                new SqlCommand("INSERT INTO count VALUES (0)", connection).ExecuteNonQuery();
+            }
         }
 
         public static object first(DataSet ds)
@@ -104,7 +111,7 @@ namespace ajans.Tests
         /// <summary>
         /// A request as form_request saves one; cusID 0 with name حضوری is an in-person one.
         /// </summary>
-        public static void add_request(string id, string cusID, string name, string street, string time, string amount, string cars)
+        public static void add_request(string id, string cusID, string name, string street, string time, string amount, string cars, string end = "شمال")
         {
             request objrequest = new request();
             objrequest.SetReqID(id);
@@ -113,7 +120,7 @@ namespace ajans.Tests
             objrequest.SetReqStreet(street);
             objrequest.SetReqDate("1403/01/01");
             objrequest.SetReqTime(time);
-            objrequest.SetReqEndStreet("شمال");
+            objrequest.SetReqEndStreet(end);
             objrequest.SetReqCarClass("مدل بالا");
             objrequest.SetReqCarCount(cars);
             objrequest.SetReqSerStatus(cars);
