@@ -1,7 +1,8 @@
 using System;
 using System.Windows.Forms;
 using FarsiMsgBox;
-using System.Threading;
+using System.Net;
+using System.Net.Sockets;
 
 namespace ajans
 {
@@ -14,10 +15,19 @@ namespace ajans
         [STAThread]
         static void Main()
         {
-            // The named mutex is held for the life of the process, so a second launch sees
-            // createdNew false and only shows the message.
-            bool createdNew;
-            Mutex m = new Mutex(true, "YourNameHere", out createdNew);
+            // The loopback port is held for the life of the process, so a second launch sees
+            // createdNew false and only shows the message. (A named Mutex does not reach across
+            // processes under Mono.)
+            bool createdNew = true;
+            TcpListener m = new TcpListener(IPAddress.Loopback, 14329);
+            try
+            {
+                m.Start();
+            }
+            catch (SocketException)
+            {
+                createdNew = false;
+            }
    
             if (!createdNew)
             {
@@ -31,7 +41,7 @@ namespace ajans
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new form_login());
-                // Keeps the mutex reachable until Run returns, so it is not collected and released
+                // Keeps the listener reachable until Run returns, so it is not collected and released
                 // while the login form is open.
                 GC.KeepAlive(m);
             }

@@ -82,7 +82,7 @@ namespace ajans
             if (!valid())
                 return;
             fill().UpdateArea();
-            refresh();
+            dgv_area.DataSource = new area().SelectArea().Tables[0];
         }
 
         private void btn_delete_Click(object sender, EventArgs e)

@@ -81,7 +81,7 @@ namespace ajans
             if (!valid())
                 return;
             fill().UpdateCar();
-            refresh();
+            dgv_car.DataSource = new car().SelectCar().Tables[0];
         }
 
         private void btn_delete_Click(object sender, EventArgs e)

@@ -95,7 +95,7 @@ namespace ajans
             if (!valid())
                 return;
             fill().UpdateCustomer();
-            refresh();
+            dgv_customer.DataSource = new customer().SelectCustomer().Tables[0];
         }
 
         private void btn_delete_Click(object sender, EventArgs e)

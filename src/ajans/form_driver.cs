@@ -132,7 +132,7 @@ namespace ajans
             if (!valid())
                 return;
             fill().UpdateDriver2();
-            refresh();
+            dgv_driver.DataSource = new driver().SelectDriver().Tables[0];
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace ajans
             if (!static_variables.form_area_show)
             {
                 static_variables.form_area_show = true;
-                new form_area().Show();
+                new form_area().Show(this);
             }
         }
 
@@ -51,7 +51,7 @@ namespace ajans
             if (!static_variables.form_car_show)
             {
                 static_variables.form_car_show = true;
-                new form_car().Show();
+                new form_car().Show(this);
             }
         }
 
@@ -60,7 +60,7 @@ namespace ajans
             if (!static_variables.form_customer_show)
             {
                 static_variables.form_customer_show = true;
-                new form_customer().Show();
+                new form_customer().Show(this);
             }
         }
 
@@ -69,7 +69,7 @@ namespace ajans
             if (!static_variables.form_driver_show)
             {
                 static_variables.form_driver_show = true;
-                new form_driver().Show();
+                new form_driver().Show(this);
             }
         }
 
@@ -78,7 +78,7 @@ namespace ajans
             if (!static_variables.form_present_show)
             {
                 static_variables.form_present_show = true;
-                new form_present().Show();
+                new form_present().Show(this);
             }
         }
 
@@ -87,7 +87,7 @@ namespace ajans
             if (!static_variables.form_request_show)
             {
                 static_variables.form_request_show = true;
-                new form_request().Show();
+                new form_request().Show(this);
             }
         }
 
@@ -96,7 +96,7 @@ namespace ajans
             if (!static_variables.form_service_show)
             {
                 static_variables.form_service_show = true;
-                new form_service().Show();
+                new form_service().Show(this);
             }
         }
 
@@ -105,7 +105,7 @@ namespace ajans
             if (!static_variables.form_queue_show)
             {
                 static_variables.form_queue_show = true;
-                new form_queue().Show();
+                new form_queue().Show(this);
             }
         }
 
@@ -114,7 +114,7 @@ namespace ajans
             if (!static_variables.form_account_show && unlocked(static_variables.accountKey))
             {
                 static_variables.form_account_show = true;
-                new form_account().Show();
+                new form_account().Show(this);
             }
         }
 
@@ -123,7 +123,7 @@ namespace ajans
             if (!static_variables.form_report_show && unlocked(static_variables.reportKey))
             {
                 static_variables.form_report_show = true;
-                new form_report().Show();
+                new form_report().Show(this);
             }
         }
 
@@ -132,7 +132,7 @@ namespace ajans
             if (!static_variables.form_setting_show && unlocked(static_variables.settingKey))
             {
                 static_variables.form_setting_show = true;
-                new form_setting().Show();
+                new form_setting().Show(this);
             }
         }
 

@@ -48,106 +48,106 @@ namespace ajans
             // 
             // btn_all_amount
             // 
-            this.btn_all_amount.Location = new System.Drawing.Point(625, 45);
+            this.btn_all_amount.Location = new System.Drawing.Point(578, 45);
             this.btn_all_amount.Name = "btn_all_amount";
-            this.btn_all_amount.Size = new System.Drawing.Size(88, 26);
+            this.btn_all_amount.Size = new System.Drawing.Size(135, 26);
             this.btn_all_amount.TabIndex = 2;
             this.btn_all_amount.Text = "جمع واریزی";
             this.btn_all_amount.Click += new System.EventHandler(this.btn_all_amount_Click);
             // 
             // btn_max_present
             // 
-            this.btn_max_present.Location = new System.Drawing.Point(532, 45);
+            this.btn_max_present.Location = new System.Drawing.Point(438, 45);
             this.btn_max_present.Name = "btn_max_present";
-            this.btn_max_present.Size = new System.Drawing.Size(88, 26);
+            this.btn_max_present.Size = new System.Drawing.Size(135, 26);
             this.btn_max_present.TabIndex = 3;
             this.btn_max_present.Text = "بیشترین حضور";
             this.btn_max_present.Click += new System.EventHandler(this.btn_max_present_Click);
             // 
             // btn_min_present
             // 
-            this.btn_min_present.Location = new System.Drawing.Point(439, 45);
+            this.btn_min_present.Location = new System.Drawing.Point(298, 45);
             this.btn_min_present.Name = "btn_min_present";
-            this.btn_min_present.Size = new System.Drawing.Size(88, 26);
+            this.btn_min_present.Size = new System.Drawing.Size(135, 26);
             this.btn_min_present.TabIndex = 4;
             this.btn_min_present.Text = "کمترین حضور";
             this.btn_min_present.Click += new System.EventHandler(this.btn_min_present_Click);
             // 
             // btn_last_present
             // 
-            this.btn_last_present.Location = new System.Drawing.Point(346, 45);
+            this.btn_last_present.Location = new System.Drawing.Point(158, 45);
             this.btn_last_present.Name = "btn_last_present";
-            this.btn_last_present.Size = new System.Drawing.Size(88, 26);
+            this.btn_last_present.Size = new System.Drawing.Size(135, 26);
             this.btn_last_present.TabIndex = 5;
             this.btn_last_present.Text = "آخرین حضور";
             this.btn_last_present.Click += new System.EventHandler(this.btn_last_present_Click);
             // 
             // btn_max_request
             // 
-            this.btn_max_request.Location = new System.Drawing.Point(253, 45);
+            this.btn_max_request.Location = new System.Drawing.Point(18, 45);
             this.btn_max_request.Name = "btn_max_request";
-            this.btn_max_request.Size = new System.Drawing.Size(88, 26);
+            this.btn_max_request.Size = new System.Drawing.Size(135, 26);
             this.btn_max_request.TabIndex = 6;
             this.btn_max_request.Text = "بیشترین درخواست";
             this.btn_max_request.Click += new System.EventHandler(this.btn_max_request_Click);
             // 
             // btn_min_request
             // 
-            this.btn_min_request.Location = new System.Drawing.Point(160, 45);
+            this.btn_min_request.Location = new System.Drawing.Point(578, 76);
             this.btn_min_request.Name = "btn_min_request";
-            this.btn_min_request.Size = new System.Drawing.Size(88, 26);
+            this.btn_min_request.Size = new System.Drawing.Size(135, 26);
             this.btn_min_request.TabIndex = 7;
             this.btn_min_request.Text = "کمترین درخواست";
             this.btn_min_request.Click += new System.EventHandler(this.btn_min_request_Click);
             // 
             // btn_count_request
             // 
-            this.btn_count_request.Location = new System.Drawing.Point(67, 45);
+            this.btn_count_request.Location = new System.Drawing.Point(438, 76);
             this.btn_count_request.Name = "btn_count_request";
-            this.btn_count_request.Size = new System.Drawing.Size(88, 26);
+            this.btn_count_request.Size = new System.Drawing.Size(135, 26);
             this.btn_count_request.TabIndex = 8;
             this.btn_count_request.Text = "درخواست مشترک";
             this.btn_count_request.Click += new System.EventHandler(this.btn_count_request_Click);
             // 
             // btn_min_service
             // 
-            this.btn_min_service.Location = new System.Drawing.Point(625, 76);
+            this.btn_min_service.Location = new System.Drawing.Point(298, 76);
             this.btn_min_service.Name = "btn_min_service";
-            this.btn_min_service.Size = new System.Drawing.Size(88, 26);
+            this.btn_min_service.Size = new System.Drawing.Size(135, 26);
             this.btn_min_service.TabIndex = 9;
             this.btn_min_service.Text = "کمترین سرویس";
             this.btn_min_service.Click += new System.EventHandler(this.btn_min_service_Click);
             // 
             // btn_max_service
             // 
-            this.btn_max_service.Location = new System.Drawing.Point(532, 76);
+            this.btn_max_service.Location = new System.Drawing.Point(158, 76);
             this.btn_max_service.Name = "btn_max_service";
-            this.btn_max_service.Size = new System.Drawing.Size(88, 26);
+            this.btn_max_service.Size = new System.Drawing.Size(135, 26);
             this.btn_max_service.TabIndex = 10;
             this.btn_max_service.Text = "بیشترین سرویس";
             this.btn_max_service.Click += new System.EventHandler(this.btn_max_service_Click);
             // 
             // btn_avrage_service
             // 
-            this.btn_avrage_service.Location = new System.Drawing.Point(439, 76);
+            this.btn_avrage_service.Location = new System.Drawing.Point(18, 76);
             this.btn_avrage_service.Name = "btn_avrage_service";
-            this.btn_avrage_service.Size = new System.Drawing.Size(88, 26);
+            this.btn_avrage_service.Size = new System.Drawing.Size(135, 26);
             this.btn_avrage_service.TabIndex = 11;
             this.btn_avrage_service.Text = "میانگین ماه";
             this.btn_avrage_service.Click += new System.EventHandler(this.btn_avrage_service_Click);
             // 
             // btn_max_street
             // 
-            this.btn_max_street.Location = new System.Drawing.Point(346, 76);
+            this.btn_max_street.Location = new System.Drawing.Point(578, 107);
             this.btn_max_street.Name = "btn_max_street";
-            this.btn_max_street.Size = new System.Drawing.Size(88, 26);
+            this.btn_max_street.Size = new System.Drawing.Size(135, 26);
             this.btn_max_street.TabIndex = 12;
             this.btn_max_street.Text = "پرترددترین مسیر";
             this.btn_max_street.Click += new System.EventHandler(this.btn_max_street_Click);
             // 
             // dgv_report
             // 
-            this.dgv_report.Location = new System.Drawing.Point(10, 110);
+            this.dgv_report.Location = new System.Drawing.Point(10, 141);
             this.dgv_report.Name = "dgv_report";
             this.dgv_report.Size = new System.Drawing.Size(700, 230);
             this.dgv_report.TabIndex = 13;
@@ -157,7 +157,7 @@ namespace ajans
             // 
             // form_report
             // 
-            this.ClientSize = new System.Drawing.Size(720, 352);
+            this.ClientSize = new System.Drawing.Size(720, 383);
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.lbl_value,
             this.txt_value,

@@ -312,7 +312,7 @@ namespace ajans
             this.btn_chk1.Name = "btn_chk1";
             this.btn_chk1.Size = new System.Drawing.Size(88, 26);
             this.btn_chk1.TabIndex = 33;
-            this.btn_chk1.Text = "مشترکین";
+            this.btn_chk1.Text = "فقط مشترکین";
             this.btn_chk1.Click += new System.EventHandler(this.btn_chk1_Click);
             // 
             // btn_chk2
@@ -321,7 +321,7 @@ namespace ajans
             this.btn_chk2.Name = "btn_chk2";
             this.btn_chk2.Size = new System.Drawing.Size(88, 26);
             this.btn_chk2.TabIndex = 34;
-            this.btn_chk2.Text = "حضوری";
+            this.btn_chk2.Text = "فقط حضوری";
             this.btn_chk2.Click += new System.EventHandler(this.btn_chk2_Click);
             // 
             // btn_chk3
@@ -330,7 +330,7 @@ namespace ajans
             this.btn_chk3.Name = "btn_chk3";
             this.btn_chk3.Size = new System.Drawing.Size(88, 26);
             this.btn_chk3.TabIndex = 35;
-            this.btn_chk3.Text = "تلفنی";
+            this.btn_chk3.Text = "فقط تلفنی";
             this.btn_chk3.Click += new System.EventHandler(this.btn_chk3_Click);
             // 
             // dgv_request

@@ -169,36 +169,36 @@ namespace ajans
             // 
             // btn_save_ajans
             // 
-            this.btn_save_ajans.Location = new System.Drawing.Point(625, 180);
+            this.btn_save_ajans.Location = new System.Drawing.Point(598, 180);
             this.btn_save_ajans.Name = "btn_save_ajans";
-            this.btn_save_ajans.Size = new System.Drawing.Size(88, 26);
+            this.btn_save_ajans.Size = new System.Drawing.Size(115, 26);
             this.btn_save_ajans.TabIndex = 18;
             this.btn_save_ajans.Text = "ذخیره آژانس";
             this.btn_save_ajans.Click += new System.EventHandler(this.btn_save_ajans_Click);
             // 
             // btn_save_user
             // 
-            this.btn_save_user.Location = new System.Drawing.Point(532, 180);
+            this.btn_save_user.Location = new System.Drawing.Point(478, 180);
             this.btn_save_user.Name = "btn_save_user";
-            this.btn_save_user.Size = new System.Drawing.Size(88, 26);
+            this.btn_save_user.Size = new System.Drawing.Size(115, 26);
             this.btn_save_user.TabIndex = 19;
             this.btn_save_user.Text = "ذخیره کاربر";
             this.btn_save_user.Click += new System.EventHandler(this.btn_save_user_Click);
             // 
             // btn_save_section
             // 
-            this.btn_save_section.Location = new System.Drawing.Point(439, 180);
+            this.btn_save_section.Location = new System.Drawing.Point(358, 180);
             this.btn_save_section.Name = "btn_save_section";
-            this.btn_save_section.Size = new System.Drawing.Size(88, 26);
+            this.btn_save_section.Size = new System.Drawing.Size(115, 26);
             this.btn_save_section.TabIndex = 20;
             this.btn_save_section.Text = "ذخیره رمز بخش";
             this.btn_save_section.Click += new System.EventHandler(this.btn_save_section_Click);
             // 
             // btn_delete_all_info
             // 
-            this.btn_delete_all_info.Location = new System.Drawing.Point(346, 180);
+            this.btn_delete_all_info.Location = new System.Drawing.Point(238, 180);
             this.btn_delete_all_info.Name = "btn_delete_all_info";
-            this.btn_delete_all_info.Size = new System.Drawing.Size(88, 26);
+            this.btn_delete_all_info.Size = new System.Drawing.Size(115, 26);
             this.btn_delete_all_info.TabIndex = 21;
             this.btn_delete_all_info.Text = "حذف همه اطلاعات";
             this.btn_delete_all_info.Click += new System.EventHandler(this.btn_delete_all_info_Click);
