@@ -18,7 +18,7 @@ namespace ajans
 
         private void form_account_Load(object sender, EventArgs e)
         {
-            lbl_stock.Text = new account().SelectAllStock().Tables[0].Rows[0][0].ToString();
+            btn_stock_Click(sender, e);
         }
 
         private void form_account_FormClosed(object sender, FormClosedEventArgs e)
@@ -103,7 +103,8 @@ namespace ajans
 
         private void btn_stock_Click(object sender, EventArgs e)
         {
-            lbl_stock.Text = new account().SelectAllStock().Tables[0].Rows[0][0].ToString();
+            DataTable stock = new account().SelectAllStock().Tables[0];
+            lbl_stock.Text = stock.Rows.Count == 0 ? "0" : stock.Rows[0][0].ToString();
         }
 
         private void btn_withdraw_Click(object sender, EventArgs e)

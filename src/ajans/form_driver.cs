@@ -141,7 +141,7 @@ namespace ajans
         private void btn_change_car_Click(object sender, EventArgs e)
         {
             driver objdriver = fill();
-            if (txt_old_car.Text == "" || !set_car(objdriver))
+            if (!chosen() || !set_car(objdriver))
                 return;
             objdriver.UpdateDriver();
             objdriver.UpdateCarStatus();
@@ -151,8 +151,22 @@ namespace ajans
             refresh();
         }
 
+        /// <summary>
+        /// A driver chosen in the grid brings the code of its car, which a change of car or a
+        /// delete frees.
+        /// </summary>
+        private bool chosen()
+        {
+            if (txt_old_car.Text != "")
+                return true;
+            static_variables.message("ابتدا راننده را از جدول انتخاب کنید.");
+            return false;
+        }
+
         private void btn_delete_Click(object sender, EventArgs e)
         {
+            if (!chosen())
+                return;
             driver objdriver = fill();
             objdriver.DeleteDriver();
             objdriver.SetCarID(txt_old_car.Text);

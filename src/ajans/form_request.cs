@@ -42,8 +42,33 @@ namespace ajans
         }
 
         /// <summary>
-        /// Saves the request of the chosen kind; its amount is the origin fare plus the
-        /// destination area's fare, and a subscriber's request is counted on the customer.
+        /// Saves a filled request with the next code, today and now; its amount is the origin fare
+        /// plus the destination area's fare, its cars still to send are all it asks for, and a
+        /// subscriber's request is counted on the customer. Else returns the message that refuses
+        /// it.
+        /// </summary>
+        internal static string insert(request objrequest, string origin_fare, string end_fare, string cars, bool subscriber, out string amount)
+        {
+            amount = null;
+            int count;
+            if (end_fare == null || !int.TryParse(cars, out count) || count < 1)
+                return "منطقه مقصد و تعداد ماشین (عدد) را وارد کنید.";
+            amount = (Convert.ToInt64(origin_fare) + Convert.ToInt64(end_fare)).ToString();
+            objrequest.SetReqID(static_variables.next_code(new request().MaxReqID()));
+            objrequest.SetReqDate(static_variables.today());
+            objrequest.SetReqTime(DateTime.Now.ToString("HH:mm:ss"));
+            objrequest.SetReqCarCount(count.ToString());
+            objrequest.SetReqSerStatus(count.ToString());
+            objrequest.SetReqAmount(amount);
+            objrequest.InsertRequest();
+            if (subscriber)
+                objrequest.RequestService();
+            return null;
+        }
+
+        /// <summary>
+        /// Fills the requester and the origin fare of the chosen kind: the subscriber's area, none
+        /// in person, the chosen area by phone.
         /// </summary>
         private void btn_insert_Click(object sender, EventArgs e)
         {
@@ -84,26 +109,18 @@ namespace ajans
                 objrequest.SetReqAddress(txt_req_address.Text.Trim());
                 origin = amount_of(cmb_area);
             }
-            int count;
-            if (amount_of(cmb_end_area) == null || !int.TryParse(txt_car_count.Text.Trim(), out count) || count < 1)
-            {
-                static_variables.message("منطقه مقصد و تعداد ماشین (عدد) را وارد کنید.");
-                return;
-            }
-            lbl_amount.Text = (Convert.ToInt64(origin) + Convert.ToInt64(amount_of(cmb_end_area))).ToString();
-            objrequest.SetReqID(static_variables.next_code(new request().MaxReqID()));
-            objrequest.SetReqDate(static_variables.today());
-            objrequest.SetReqTime(DateTime.Now.ToString("HH:mm:ss"));
             objrequest.SetReqEndStreet(cmb_end_area.Text);
             objrequest.SetReqEndAddress(txt_end_address.Text.Trim());
             objrequest.SetReqEndName(txt_end_name.Text.Trim());
             objrequest.SetReqCarClass(cmb_car_class.Text);
-            objrequest.SetReqCarCount(count.ToString());
-            objrequest.SetReqSerStatus(count.ToString());
-            objrequest.SetReqAmount(lbl_amount.Text);
-            objrequest.InsertRequest();
-            if (rdo_subscriber.Checked)
-                objrequest.RequestService();
+            string amount;
+            string refused = insert(objrequest, origin, amount_of(cmb_end_area), txt_car_count.Text.Trim(), rdo_subscriber.Checked, out amount);
+            if (refused != null)
+            {
+                static_variables.message(refused);
+                return;
+            }
+            lbl_amount.Text = amount;
             refresh(new request().SelectRequest());
         }
 

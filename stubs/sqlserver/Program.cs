@@ -184,7 +184,11 @@ static class Program
                     send(stream, reply.ToArray());
                 }
             }
-            catch (IOException) { }
+            catch (Exception e)
+            {
+                // The connection ends; the stand-in goes on serving the others.
+                if (!(e is IOException)) Console.WriteLine(e);
+            }
         }
     }
 

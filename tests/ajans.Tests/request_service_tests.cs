@@ -14,23 +14,36 @@ namespace ajans.Tests
             add_customer("1", "علی", "1", "مرکز");
         }
 
-        [Fact]
-        public void requests_of_each_kind_are_filtered_by_kind()
+        private static request kind(string cusID, string name, string street)
         {
-            Assert.Equal(1000, first(new customer().SelectCusAreaAmount("1")));
-            add_request("1", "1", "علی", "مرکز", "08:00:00", "3500", "1");
-            add_request("2", "0", "حضوری", "حضوری", "08:01:00", "2500", "1");
-            add_request("3", "0", "مریم", "شمال", "08:02:00", "5000", "1");
-            customer objcustomer = new customer();
-            objcustomer.SetCusID("1");
-            objcustomer.RequestService();
-            Assert.Equal(1, new report().SelectCountRequest("1").Tables[0].Rows.Count);
+            request objrequest = new request();
+            objrequest.SetCusID(cusID);
+            objrequest.SetReqCusName(name);
+            objrequest.SetReqStreet(street);
+            objrequest.SetReqCarClass("مدل بالا");
+            return objrequest;
+        }
+
+        [Fact]
+        public void each_kind_pays_its_origin_plus_the_destination_and_is_filtered_by_kind()
+        {
+            string amount;
+            string subscriber = new customer().SelectCusAreaAmount("1").Tables[0].Rows[0][0].ToString();
+            Assert.Null(form_request.insert(kind("1", "علی", "مرکز"), subscriber, "2500", "1", true, out amount));
+            Assert.Equal("3500", amount);
+            Assert.Null(form_request.insert(kind("0", "حضوری", "حضوری"), "0", "2500", "1", false, out amount));
+            Assert.Equal("2500", amount);
+            string phone = new area().SelectArea("2").Tables[0].Rows[0]["مبلغ"].ToString();
+            Assert.Null(form_request.insert(kind("0", "مریم", "شمال"), phone, "1000", "2", false, out amount));
+            Assert.Equal("3500", amount);
+            Assert.NotNull(form_request.insert(kind("0", "مریم", "شمال"), phone, "1000", "0", false, out amount));
+
             Assert.Equal(3, first(new request().SelectRequestCount()));
+            Assert.Equal(2, new request().SelectRequest("3").Tables[0].Rows[0]["تعداد ماشین"]);
             Assert.Equal(1, new request().SelectRequestCHK1().Tables[0].Rows[0][0]);
             Assert.Equal(2, new request().SelectRequestCHK2().Tables[0].Rows[0][0]);
             Assert.Equal(3, new request().SelectRequestCHK3().Tables[0].Rows[0][0]);
             Assert.Single(new request().SelectRequest2("مری").Tables[0].Rows);
-            Assert.Equal(1, first(new request().SelectReqID()));
         }
 
         [Fact]
