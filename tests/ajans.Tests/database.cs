@@ -17,13 +17,13 @@ namespace ajans.Tests
     public class database : IDisposable
     {
         Process server;
+        string file = Path.Combine(Path.GetTempPath(), "ajans-tests-" + Guid.NewGuid().ToString("N") + ".db");
 
         public database()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "stubs")))
                 root = Path.GetDirectoryName(root);
-            string file = Path.Combine(Path.GetTempPath(), "ajans-tests-" + Guid.NewGuid().ToString("N") + ".db");
             string config = Path.Combine(root, "tests", "ajans.Tests", "App.config");
             string schema = Path.Combine(root, "src", "ajans", "ajans.sql");
             string dll = Path.Combine(root, "stubs", "sqlserver", "bin", "Debug", "net10.0", "sqlserver.dll");
@@ -131,6 +131,8 @@ namespace ajans.Tests
         public void Dispose()
         {
             server.Kill();
+            server.WaitForExit();
+            File.Delete(file);
         }
     }
 
