@@ -103,8 +103,7 @@ namespace ajans
 
         private void btn_stock_Click(object sender, EventArgs e)
         {
-            DataTable stock = new account().SelectAllStock().Tables[0];
-            lbl_stock.Text = stock.Rows.Count == 0 ? "0" : stock.Rows[0][0].ToString();
+            lbl_stock.Text = static_variables.first(new account().SelectAllStock());
         }
 
         private void btn_withdraw_Click(object sender, EventArgs e)

@@ -37,103 +37,71 @@ namespace ajans
             return new form_password().ShowDialog() == DialogResult.OK;
         }
 
+        /// <summary>
+        /// Opens a screen only while its flag is false, and a locked one only once unlocked; the
+        /// screen sets its flag back when it closes.
+        /// </summary>
+        private void open(ref bool shown, bool key, Func<Form> screen)
+        {
+            if (shown || !unlocked(key))
+                return;
+            shown = true;
+            screen().Show(this);
+        }
+
         private void menu_area_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_area_show)
-            {
-                static_variables.form_area_show = true;
-                new form_area().Show(this);
-            }
+            open(ref static_variables.form_area_show, true, () => new form_area());
         }
 
         private void menu_car_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_car_show)
-            {
-                static_variables.form_car_show = true;
-                new form_car().Show(this);
-            }
+            open(ref static_variables.form_car_show, true, () => new form_car());
         }
 
         private void menu_customer_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_customer_show)
-            {
-                static_variables.form_customer_show = true;
-                new form_customer().Show(this);
-            }
+            open(ref static_variables.form_customer_show, true, () => new form_customer());
         }
 
         private void menu_driver_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_driver_show)
-            {
-                static_variables.form_driver_show = true;
-                new form_driver().Show(this);
-            }
+            open(ref static_variables.form_driver_show, true, () => new form_driver());
         }
 
         private void menu_present_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_present_show)
-            {
-                static_variables.form_present_show = true;
-                new form_present().Show(this);
-            }
+            open(ref static_variables.form_present_show, true, () => new form_present());
         }
 
         private void menu_request_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_request_show)
-            {
-                static_variables.form_request_show = true;
-                new form_request().Show(this);
-            }
+            open(ref static_variables.form_request_show, true, () => new form_request());
         }
 
         private void menu_service_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_service_show)
-            {
-                static_variables.form_service_show = true;
-                new form_service().Show(this);
-            }
+            open(ref static_variables.form_service_show, true, () => new form_service());
         }
 
         private void menu_queue_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_queue_show)
-            {
-                static_variables.form_queue_show = true;
-                new form_queue().Show(this);
-            }
+            open(ref static_variables.form_queue_show, true, () => new form_queue());
         }
 
         private void menu_account_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_account_show && unlocked(static_variables.accountKey))
-            {
-                static_variables.form_account_show = true;
-                new form_account().Show(this);
-            }
+            open(ref static_variables.form_account_show, static_variables.accountKey, () => new form_account());
         }
 
         private void menu_report_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_report_show && unlocked(static_variables.reportKey))
-            {
-                static_variables.form_report_show = true;
-                new form_report().Show(this);
-            }
+            open(ref static_variables.form_report_show, static_variables.reportKey, () => new form_report());
         }
 
         private void menu_setting_Click(object sender, EventArgs e)
         {
-            if (!static_variables.form_setting_show && unlocked(static_variables.settingKey))
-            {
-                static_variables.form_setting_show = true;
-                new form_setting().Show(this);
-            }
+            open(ref static_variables.form_setting_show, static_variables.settingKey, () => new form_setting());
         }
 
         private void menu_exit_Click(object sender, EventArgs e)

@@ -21,19 +21,14 @@ namespace ajans
             static_variables.form_present_show = false;
         }
 
-        private static string first(DataSet ds)
-        {
-            return ds.Tables[0].Rows.Count == 0 ? "0" : ds.Tables[0].Rows[0][0].ToString();
-        }
-
         private void refresh()
         {
             dgv_present.DataSource = new present().SelectPresentDriver().Tables[0];
-            lbl_top_count.Text = first(new present().SelectTopCar());
-            lbl_middle_count.Text = first(new present().SelectMiddleCar());
-            lbl_bottom_count.Text = first(new present().SelectButtonCar());
-            lbl_present_count.Text = first(new present().SelectPresentCount());
-            lbl_car_count.Text = first(new present().SelectCarCount());
+            lbl_top_count.Text = static_variables.first(new present().SelectTopCar());
+            lbl_middle_count.Text = static_variables.first(new present().SelectMiddleCar());
+            lbl_bottom_count.Text = static_variables.first(new present().SelectButtonCar());
+            lbl_present_count.Text = static_variables.first(new present().SelectPresentCount());
+            lbl_car_count.Text = static_variables.first(new present().SelectCarCount());
         }
 
         /// <summary>

@@ -72,6 +72,14 @@ namespace ajans
             return max is DBNull ? "1" : (Convert.ToInt64(max) + 1).ToString();
         }
 
+        /// <summary>
+        /// The first value of the result, or "0" when it has no row.
+        /// </summary>
+        public static string first(DataSet ds)
+        {
+            return ds.Tables[0].Rows.Count == 0 ? "0" : ds.Tables[0].Rows[0][0].ToString();
+        }
+
         public static bool is_number(string text)
         {
             long number;

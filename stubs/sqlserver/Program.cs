@@ -19,6 +19,8 @@ static class Program
     static SqliteConnection db;
     static readonly object gate = new object();
     static string user, password, database;
+    // Latin1_General_CI_AS, announced at login and on every nvarchar column.
+    static readonly byte[] collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
     static int Main(string[] args)
     {
@@ -274,7 +276,6 @@ static class Program
             return false;
         }
         env_change(w, 1, database, "master");
-        byte[] collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         var body = new MemoryStream();
         body.WriteByte(7); body.WriteByte(5); body.Write(collation, 0, 5); body.WriteByte(0);
         w.Write((byte)0xE3); w.Write((ushort)body.Length); w.Write(body.ToArray());
@@ -433,7 +434,7 @@ static class Program
         for (int c = 0; c < n; c++)
         {
             w.Write(0); w.Write((ushort)1);
-            if (kinds[c] == 's') { w.Write((byte)0xE7); w.Write((ushort)8000); w.Write(new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 }); }
+            if (kinds[c] == 's') { w.Write((byte)0xE7); w.Write((ushort)8000); w.Write(collation); }
             else { w.Write(kinds[c] == 'f' ? (byte)0x6D : (byte)0x26); w.Write((byte)(kinds[c] == 'i' ? 4 : 8)); }
             b_varchar(w, reader.GetName(c));
         }
