@@ -73,8 +73,9 @@ namespace ajans
                 static_variables.message("این منطقه قبلا ثبت شده است.");
                 return;
             }
+            txt_area_id.Text = static_variables.next_code(new area().MaxAreaID());
             fill().InsertArea();
-            refresh();
+            dgv_area.DataSource = new area().SelectArea().Tables[0];
         }
 
         private void btn_edit_Click(object sender, EventArgs e)

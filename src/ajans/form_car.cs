@@ -72,8 +72,9 @@ namespace ajans
         {
             if (!valid())
                 return;
+            txt_car_id.Text = static_variables.next_code(new car().MaxCarID());
             fill().InsertCar();
-            refresh();
+            dgv_car.DataSource = new car().SelectCar().Tables[0];
         }
 
         private void btn_edit_Click(object sender, EventArgs e)

@@ -86,8 +86,9 @@ namespace ajans
                 static_variables.message("این مشترک قبلا ثبت شده است.");
                 return;
             }
+            txt_cus_id.Text = static_variables.next_code(new customer().MaxCusID());
             fill().InsertCustomer();
-            refresh();
+            dgv_customer.DataSource = new customer().SelectCustomer().Tables[0];
         }
 
         private void btn_edit_Click(object sender, EventArgs e)

@@ -13,8 +13,8 @@ namespace ajans
         }
 
         /// <summary>
-        /// A first run, or one after "delete all information", gets its login, password and
-        /// coffer rows, so the first login is an empty user name and password.
+        /// A first run, or one after "delete all information", gets its login, password, coffer
+        /// and counter rows, so the first login is an empty user name and password.
         /// </summary>
         internal static void seed()
         {
@@ -24,6 +24,8 @@ namespace ajans
                 new login().InsertPassword();
             if (new account().SelectAllStock().Tables[0].Rows.Count == 0)
                 new service().InserCoffer();
+            if (new present().SelectCarCount().Tables[0].Rows.Count == 0)
+                new present().InsertCount();
         }
 
         /// <summary>

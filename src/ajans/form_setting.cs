@@ -30,7 +30,7 @@ namespace ajans
         private void btn_save_ajans_Click(object sender, EventArgs e)
         {
             new login().InsertAjansSetting(txt_ajans_name.Text.Trim(), txt_manage_name.Text.Trim(), txt_ajans_address.Text.Trim(), txt_tel1.Text.Trim(), txt_tel2.Text.Trim(), txt_tel3.Text.Trim());
-            static_variables.message("مشخصات آژانس ذخیره شد.");
+            FarsiMessage.ShowMessageBox("مشخصات آژانس ذخیره شد.", "پیغام", 1, MsgIcon.Information);
         }
 
         private void btn_save_user_Click(object sender, EventArgs e)
@@ -41,13 +41,13 @@ namespace ajans
                 return;
             }
             new login().UpdateLoginUserPass(txt_user.Text.Trim(), txt_pass.Text);
-            static_variables.message("نام کاربری و رمز عبور ذخیره شد.");
+            FarsiMessage.ShowMessageBox("نام کاربری و رمز عبور ذخیره شد.", "پیغام", 1, MsgIcon.Information);
         }
 
         private void btn_save_section_Click(object sender, EventArgs e)
         {
             new login().UpdateLoginUserPass(txt_section_pass.Text);
-            static_variables.message("رمز بخش ذخیره شد.");
+            FarsiMessage.ShowMessageBox("رمز بخش ذخیره شد.", "پیغام", 1, MsgIcon.Information);
         }
 
         private void btn_delete_all_info_Click(object sender, EventArgs e)
@@ -55,7 +55,8 @@ namespace ajans
             if (FarsiMessage.ShowMessageBox("همه اطلاعات حذف شود؟", "پیغام", 2, MsgIcon.Question) != DialogResult.Yes)
                 return;
             new report().DeleteAllInformation();
-            static_variables.message("همه اطلاعات حذف شد.");
+            form_login.seed();
+            FarsiMessage.ShowMessageBox("همه اطلاعات حذف شد.", "پیغام", 1, MsgIcon.Information);
         }
     }
 }

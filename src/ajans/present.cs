@@ -410,6 +410,18 @@ namespace ajans
             objconn.Close();
             
         }  
+        /// <summary>
+        /// Puts back the counter row, for when the count table is empty.
+        /// </summary>
+        public void InsertCount()
+        {
+            objcomm.Connection = objconn;
+            objcomm.CommandText = "INSERT INTO count VALUES(0)";
+            objconn.Open();
+            objcomm.ExecuteNonQuery();
+            objconn.Close();
+
+        }
         public void UpdateCountNull()
         {
             objcomm.Connection = objconn;

@@ -94,6 +94,10 @@ namespace ajans.Tests
             form_login.seed();
             Assert.True(form_login.enter("", ""));
             Assert.Equal(0, first(new account().SelectAllStock()));
+            add_car("1", "پژو", "مدل بالا");
+            add_driver("1", "1", "پژو", "مدل بالا");
+            Assert.Null(form_present.check_in("1"));
+            Assert.Equal(1, first(new present().SelectCarCount()));
         }
     }
 }

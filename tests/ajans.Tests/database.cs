@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Data;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
@@ -36,18 +34,12 @@ namespace ajans.Tests
         }
 
         /// <summary>
-        /// Empties every table as "delete all information" does, seeds the first run, and puts
-        /// back the counter row of ajans.sql, which nothing in the program seeds.
+        /// Empties every table as "delete all information" does and seeds the first run.
         /// </summary>
         public static void clear()
         {
             new report().DeleteAllInformation();
             form_login.seed();
-            using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["ajans"].ConnectionString))
-            {
-                connection.Open();
-                new SqlCommand("INSERT INTO count VALUES (0)", connection).ExecuteNonQuery();
-            }
         }
 
         public static object first(DataSet ds)
