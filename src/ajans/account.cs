@@ -14,15 +14,21 @@ namespace ajans
         /// </summary>
         public DataSet SelectAllStock()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = @"SELECT stock as [کل موجودی] FROM coffer";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "coffer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "coffer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -31,7 +37,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectpersonAmount(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -40,8 +46,14 @@ namespace ajans
            
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "amount");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "amount");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         } 
         /// <summary>
@@ -50,7 +62,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectAmount(string Date)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -59,8 +71,14 @@ namespace ajans
            
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "amount");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "amount");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -70,7 +88,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectAmount(string date1, string date2)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -80,8 +98,14 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "amount");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "amount");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }        
         /// <summary>
@@ -98,8 +122,14 @@ namespace ajans
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@amount", Amount ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
             
         }      
     

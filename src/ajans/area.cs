@@ -51,14 +51,20 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@area_address", area_address ?? "");
             objcomm.Parameters.AddWithValue("@area_amount", area_amount ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         public DataSet SelectArea()
         {
             // objds is shared by every select in the hierarchy. Each call clears it and refills
             // it, so a DataSet returned earlier is emptied by the next select on the same object.
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // The row with area_id 0 is reserved and always hidden, as are soft-deleted areas.
@@ -67,15 +73,21 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "area");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "area");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
         }
         public DataSet SelectArea(string areaID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "select area_id as [کد منطقه] , area_address as [نام منطقه] ,area_amount as [مبلغ] from area WHERE area_id=@area_id AND area_id != 0" + " AND area_delete=0";
@@ -83,15 +95,21 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "area");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "area");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
         }
         public DataSet SelectArea2(string areaAddress)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // This matches any substring of the address. Passing an empty string therefore returns
@@ -101,8 +119,14 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "area");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "area");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
@@ -110,7 +134,7 @@ namespace ajans
 
         public DataSet SelectArea3(string areaAddress)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // The caller supplies the whole LIKE pattern, wildcards included. With no wildcards
@@ -120,8 +144,14 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "area");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "area");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
@@ -129,7 +159,7 @@ namespace ajans
 
         public DataSet MaxAreaID()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // The result includes deleted areas and the reserved row, so an id is never reused. On
@@ -137,23 +167,35 @@ namespace ajans
             objda.SelectCommand.CommandText = "SELECT MAX(area_id) as [MAX] FROM area";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "area");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "area");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
 
         public DataSet SelectMinAmount()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // The result is a single row, and its value is NULL when no visible area exists.
             objda.SelectCommand.CommandText = "select MIN(area_amount) as [هزینه شهری] FROM area WHERE area_id != 0 AND area_delete=0";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "area");
+            try
+            {
+                objda.Fill(objds, "area");
 
-            objconn.Close();
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         
         }
@@ -166,8 +208,14 @@ namespace ajans
             objcomm.CommandText = "UPDATE area SET area_delete=1 WHERE  area_id=@area_id";
             objcomm.Parameters.AddWithValue("@area_id", area_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         public void DeleteAllArea()
         {
@@ -175,8 +223,14 @@ namespace ajans
             // Every area except the reserved row 0 is soft-deleted.
             objcomm.CommandText = "UPDATE area SET area_delete=1 WHERE  area_id != " + "'0'";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         public void UpdateArea()
         {
@@ -187,16 +241,22 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@area_amount", area_amount ?? "");
             objcomm.Parameters.AddWithValue("@area_id", area_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close(); 
+            try
+            {
+                objcomm.ExecuteNonQuery();
+                objconn.Close(); 
             
-            // This second statement reuses the parameters still bound from the update above. It
-            // copies the new area name into cus_street of every customer in that area, so it must
-            // run after those parameters are set.
-            objcomm.CommandText="UPDATE customer SET cus_street=@area_address FROM customer INNER JOIN area ON customer.area_id=area.area_id WHERE area.area_id=@area_id";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                // This second statement reuses the parameters still bound from the update above. It
+                // copies the new area name into cus_street of every customer in that area, so it must
+                // run after those parameters are set.
+                objcomm.CommandText="UPDATE customer SET cus_street=@area_address FROM customer INNER JOIN area ON customer.area_id=area.area_id WHERE area.area_id=@area_id";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             
 

@@ -6,8 +6,8 @@ namespace ajans
 {
     /// <summary>
     /// Data access for the car table. Every method opens the inherited objconn itself and closes it
-    /// again after the statement, so the connection must be closed when a method is called, and an
-    /// exception mid-call leaves it open for the next call.
+    /// again after the statement, also when the statement throws, so the connection is closed
+    /// when a method is called.
     /// </summary>
     class car :connection
     {
@@ -65,8 +65,14 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@car_status", car_status ?? "");
             objcomm.Parameters.AddWithValue("@car_class", car_class ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// Excludes the row whose id is 0 and every soft-deleted row. The column aliases are the
@@ -76,14 +82,20 @@ namespace ajans
         {
             // objds is shared by every select in this object, so clearing it also empties a
             // DataSet returned by an earlier call.
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "select car_id as [کد ماشین] , car_type as [نوع ماشین], car_number as [نمره ماشین],car_class as [کلاس ماشین],car_status as [وضعیت] from car WHERE car_id != 0 AND car_delete = 0";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "car");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "car");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -92,28 +104,40 @@ namespace ajans
         /// </summary>
         public DataSet SelectCar(string carID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "select car_id as [کد ماشین] , car_type as [نام ماشین], car_number as [نمره ماشین],car_class as [کلاس ماشین], car_status as [وضعیت] from car WHERE car_id=@car_id AND car_id != 0 AND car_delete = 0";
             objda.SelectCommand.Parameters.AddWithValue("@car_id", carID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "car");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "car");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectCar2(string carType)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "select car_id as [کد ماشین] , car_type as [نام ماشین] ,car_number as [نمره ماشین],car_class as [کلاس ماشین], car_status as [وضعیت] from car WHERE car_type LIKE N'%' + @car_type + N'%' AND car_id !=0 AND car_delete = 0";
             objda.SelectCommand.Parameters.AddWithValue("@car_type", carType ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "car");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "car");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -131,16 +155,22 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@car_class", car_class ?? "");
             objcomm.Parameters.AddWithValue("@car_id", car_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
-            // Copies the new type and class onto every driver linked to this car, deleted drivers
-            // included, so the driver's own copy stays in step. It reuses the parameters still on
-            // objcomm from the first statement, so Parameters must not be cleared between the two.
-            objcomm.Connection = objconn;
-            objcomm.CommandText = "UPDATE driver SET dvr_car=@car_type,dvr_car_class=@car_class FROM driver INNER JOIN car ON driver.car_id=car.car_id WHERE car.car_id=@car_id";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
+                // Copies the new type and class onto every driver linked to this car, deleted drivers
+                // included, so the driver's own copy stays in step. It reuses the parameters still on
+                // objcomm from the first statement, so Parameters must not be cleared between the two.
+                objcomm.Connection = objconn;
+                objcomm.CommandText = "UPDATE driver SET dvr_car=@car_type,dvr_car_class=@car_class FROM driver INNER JOIN car ON driver.car_id=car.car_id WHERE car.car_id=@car_id";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
 
         /// <summary>
@@ -154,8 +184,14 @@ namespace ajans
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@car_id", car_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         public void UpdateCarStatus2()
         {
@@ -164,8 +200,14 @@ namespace ajans
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@car_id", car_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// Frees every car except id 0, soft-deleted cars included. No parameters are added, so
@@ -176,8 +218,14 @@ namespace ajans
             objcomm.Connection = objconn;
             objcomm.CommandText = "UPDATE car SET car_status='آزاد' WHERE car_id !='0'";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// Reads the highest id over all rows, deleted ones included, so a deleted id is never
@@ -185,14 +233,20 @@ namespace ajans
         /// </summary>
         public DataSet MaxCarID()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT MAX(car_id) as [MAX] FROM car";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "car");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "car");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -206,8 +260,14 @@ namespace ajans
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@car_id", car_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// Soft-deletes every car except id 0, so that row survives a full clear.
@@ -218,8 +278,14 @@ namespace ajans
             objcomm.Connection = objconn;
             objcomm.CommandText = ("UPDATE car SET car_delete=1 WHERE  car_id !='0'");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
     }
 }

@@ -81,13 +81,19 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@cus_amount", cus_amount ?? "");
             objcomm.Parameters.AddWithValue("@cus_delete", cus_delete ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         
         public DataSet SelectCustomer()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // The inner join drops customers whose area_id has no matching area row. Customer 0 is
@@ -95,15 +101,21 @@ namespace ajans
             objda.SelectCommand.CommandText = "select cus_id as [کد مشترک] , cus_name as [نام] ,cus_street as [نام منطقه],cus_address as [آدرس دقیق], cus_phone as [تلفن] from customer INNER JOIN area ON area.area_id = customer.area_id WHERE cus_id !=0" + " AND cus_delete=0 ";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "customer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "customer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
         }
         public DataSet SelectCustomer(string cusID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "select cus_id as [کد مشترک] , cus_name as [نام] ,cus_street as [منطقه],cus_address as [آدرس دقیق], cus_phone as [تلفن] from customer WHERE cus_id=@cus_id AND cus_id != 0" + " AND cus_delete=0";
@@ -111,15 +123,21 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "customer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "customer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
         }
         public DataSet SelectCustomerArea(string areaID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // This counts visible customers in one area, including when that area is soft-deleted.
@@ -129,23 +147,35 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "customer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "customer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
         }
         public DataSet SelectCustomerArea()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // This total covers only live customers in live areas, excluding area 0.
             objda.SelectCommand.CommandText = "SELECT COUNT(area.area_id) AS 'وضعیت' FROM customer INNER JOIN  area ON customer.area_id = area.area_id WHERE (customer.area_id != '0' AND customer.cus_delete=0 AND area.area_delete=0 )";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "customer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "customer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
@@ -153,7 +183,7 @@ namespace ajans
 
         public DataSet SelectCusAreaAmount(string cusID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // This returns the origin fare of the customer's area. It is empty when the customer
@@ -162,14 +192,20 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@cus_id", cusID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "customer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "customer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
 
         public DataSet SelectCustomer2(string cusName)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // The N prefix keeps the Unicode wildcard literal. An empty name returns every visible
@@ -180,15 +216,21 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "customer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "customer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
         }
         public DataSet SelectCustomer3(string cusTel)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "select cus_id as [کد مشترک] , cus_name as [نام مشترک] ,cus_street as [نام منطقه],cus_address as [آدرس دقیق], cus_phone as [تلفن] from customer WHERE cus_phone LIKE" + " '%' + @cus_phone + '%'" + " AND cus_id != 0" + " AND cus_delete=0";
@@ -196,15 +238,21 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "customer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "customer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
         }
         public DataSet SelectCustomer(string cusName, string cusTel, string areaID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // All three values must match exactly. It serves as a duplicate check before adding a
@@ -216,15 +264,21 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "customer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "customer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
         }
         public DataSet MaxCusID()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Deleted rows and the reserved id are included, so the next id is MAX + 1. The value
@@ -232,8 +286,14 @@ namespace ajans
             objda.SelectCommand.CommandText = "SELECT MAX(cus_id) as [MAX] FROM customer";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "customer");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "customer");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public void DeleteCustomer()
@@ -244,16 +304,28 @@ namespace ajans
             objcomm.CommandText = "UPDATE customer SET cus_delete=1 WHERE  cus_id=@cus_id";
             objcomm.Parameters.AddWithValue("@cus_id", cus_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         public void DeleteAllCustomer()
         {
             objcomm.Connection = objconn;
             objcomm.CommandText = "UPDATE customer SET cus_delete=1 WHERE  cus_id !=" + "'0'";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         public void UpdateCustomer()
         {
@@ -269,16 +341,22 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@area_id", area_id ?? "");
             objcomm.Parameters.AddWithValue("@cus_id", cus_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
-            // This reuses the parameters above to push the new name and origin into the customer's
-            // still-open requests (req_ser_status > 0). Requests that are already served keep
-            // their old data.
-            objcomm.CommandText = "UPDATE request SET req_street=@cus_street, req_address=@cus_address,req_cus_name=@cus_name FROM request INNER JOIN customer ON request.cus_id=customer.cus_id WHERE (request.cus_id =@cus_id) " + "AND (request.req_ser_status > " + "'" + '0' + "'" + ")";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                // This reuses the parameters above to push the new name and origin into the customer's
+                // still-open requests (req_ser_status > 0). Requests that are already served keep
+                // their old data.
+                objcomm.CommandText = "UPDATE request SET req_street=@cus_street, req_address=@cus_address,req_cus_name=@cus_name FROM request INNER JOIN customer ON request.cus_id=customer.cus_id WHERE (request.cus_id =@cus_id) " + "AND (request.req_ser_status > " + "'" + '0' + "'" + ")";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         
         public void RequestService()
@@ -289,8 +367,14 @@ namespace ajans
             objcomm.CommandText = "UPDATE customer SET req_count= req_count + " + 1 + "WHERE cus_id=@cus_id";
             objcomm.Parameters.AddWithValue("@cus_id", cus_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
        
     }

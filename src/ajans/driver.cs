@@ -138,8 +138,14 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@dvr_amount", dvr_amount ?? "");
             objcomm.Parameters.AddWithValue("@dvr_delete", dvr_delete ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// Full name is built in SQL as name + space + family name. If either part is NULL the
@@ -147,14 +153,20 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriver()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name + ' ' + dvr_fname as [نام و نام خانوادگی], dvr_birthday as [تاریخ تولد],dvr_address as [آدرس],dvr_phone as [تلفن],dvr_mobile as [موبایل],dvr_car as [نام ماشین],dvr_car_class as [کلاس ماشین],car_id as [کد ماشین],dvr_recruitdate as [تاریخ استخدام] FROM driver where dvr_delete=0";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -163,15 +175,21 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriver3(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name as [نام], dvr_fname as [نام خانوادگی], dvr_birthday as [سال تولد], dvr_marry as [تاهل],dvr_address as [آدرس],dvr_phone as [تلفن ثابت],dvr_mobile as [موبایل],dvr_car as [نام ماشین],car_id as [کد ماشین],dvr_recruitdate as [تاریخ استخدام],dvr_car_class as [کلاس ماشین] FROM driver WHERE dvr_id=@dvr_id and dvr_delete=0";
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", dvrID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -188,34 +206,52 @@ namespace ajans
             objdac.SelectCommand.Parameters.AddWithValue("@dvr_id", dvrID ?? "");
             objdac.SelectCommand.CommandType = CommandType.Text;
             objconnc.Open();
-            objdac.Fill(objdsc, "driver");
-            objconnc.Close();
+            try
+            {
+                objdac.Fill(objdsc, "driver");
+            }
+            finally
+            {
+                objconnc.Close();
+            }
             return objdsc;
         }
         public DataSet SelectDriver(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name + ' ' + dvr_fname as [نام و نام خانوادگی], dvr_birthday as [تاریخ تولد],dvr_address as [آدرس],dvr_phone as [تلفن],dvr_mobile as [موبایل],dvr_car as [نام ماشین],dvr_car_class as [کلاس ماشین],car_id as [کد ماشین],dvr_recruitdate as [تاریخ استخدام] FROM driver WHERE dvr_id=@dvr_id and dvr_delete=0";
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", dvrID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectDriverID(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name + ' ' + dvr_fname as [نام و نام خانوادگی], dvr_car as [نام ماشین],dvr_car_class as [کلاس ماشین],car_id as [کد ماشین],dvr_status as [وضعیت] FROM driver WHERE dvr_id=@dvr_id and dvr_delete=0";
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", dvrID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -224,7 +260,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriver(string dvrName,string dvrFname)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name + ' ' + dvr_fname as [نام و نام خانوادگی], dvr_birthday as [تاریخ تولد],dvr_address as [آدرس],dvr_phone as [تلفن],dvr_mobile as [موبایل],dvr_car as [نام ماشین],dvr_car_class as [کلاس ماشین],car_id as [کد ماشین],dvr_recruitdate as [تاریخ استخدام] FROM driver WHERE (dvr_name + ' ' + dvr_fname LIKE '%' + @dvr_name + '%'+' '+'%' + @dvr_fname + '%') and dvr_delete=0";
@@ -232,21 +268,33 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@dvr_fname", dvrFname ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectDriver2(string dvrCar)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name + ' ' + dvr_fname as [نام و نام خانوادگی], dvr_birthday as [تاریخ تولد], dvr_address as [آدرس],dvr_phone as [تلفن],dvr_mobile as [موبایل],dvr_car as [نام ماشین],dvr_car_class as [کلاس ماشین],car_id as [کد ماشین],dvr_recruitdate as [تاریخ استخدام] FROM driver WHERE dvr_car LIKE '%' + @dvr_car + '%' and dvr_delete=0";
             objda.SelectCommand.Parameters.AddWithValue("@dvr_car", dvrCar ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -255,15 +303,21 @@ namespace ajans
         /// </summary>
         public DataSet SelectCarDriver(string carID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT COUNT(car.car_id) AS 'وضعیت' FROM driver INNER JOIN  car ON driver.car_id = car.car_id WHERE (driver.car_id = @car_id) and (driver.dvr_delete=0) and (car.car_delete=0)";
             objda.SelectCommand.Parameters.AddWithValue("@car_id", carID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -272,14 +326,20 @@ namespace ajans
         /// </summary>
         public DataSet SelectCarDriver()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT COUNT(car.car_id) AS 'وضعیت' FROM driver INNER JOIN  car ON driver.car_id = car.car_id WHERE (driver.car_id != '0') and (driver.dvr_delete=0) and (car.car_delete=0)";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
 
@@ -288,14 +348,20 @@ namespace ajans
         /// </summary>
         public DataSet MaxDvrID()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT MAX(dvr_id) as [MAX] FROM driver";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -314,8 +380,14 @@ namespace ajans
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(dt);
-            objconn.Close();
+            try
+            {
+                objda.Fill(dt);
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return dt;
         }
         /// <summary>
@@ -329,8 +401,14 @@ namespace ajans
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@dvr_id", dvr_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// Soft delete only. The car this driver used keeps its own status, so freeing the car is
@@ -343,8 +421,14 @@ namespace ajans
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@dvr_id", dvr_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// Skips the driver whose id is 0, as DeleteAllCar skips car 0.
@@ -354,8 +438,14 @@ namespace ajans
             objcomm.Connection = objconn;
             objcomm.CommandText = ("update driver set dvr_delete=1 WHERE  dvr_id !='0'");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// Reassigns the driver to a car and copies that car's type and class. The caller must set
@@ -371,8 +461,14 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@car_id", car_id ?? "");
             objcomm.Parameters.AddWithValue("@dvr_id", dvr_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// Updates contact fields only. Birthday, marital status and hire date are fixed after
@@ -390,8 +486,14 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@dvr_address", dvr_address ?? "");
             objcomm.Parameters.AddWithValue("@dvr_id", dvr_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
     }
 }

@@ -25,15 +25,21 @@ namespace ajans
         /// </summary>
         public DataSet SelectAccountLogin()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = "SELECT user_name, password FROM login";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "login");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "login");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         } 
         /// <summary>
@@ -42,15 +48,21 @@ namespace ajans
         /// </summary>
         public DataSet SelectAccount(string user,string pass)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = "SELECT user_name, password FROM login";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "login");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "login");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -58,15 +70,21 @@ namespace ajans
         /// </summary>
         public DataSet SelectAccount()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = "SELECT top(1) ajans_name,ajans_manage_name,ajans_address,ajans_tel1,ajans_tel2,ajans_tel3 FROM ajans order by ajans_id desc";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "ajans");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "ajans");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
 
@@ -89,8 +107,14 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@tel2", ajnTel2 ?? "");
             objcomm.Parameters.AddWithValue("@tel3", ajnTel3 ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
         }
     
@@ -106,8 +130,14 @@ namespace ajans
             objcomm.Connection = objconn;
             objcomm.CommandText = "Insert into login values('','')";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
         }
         /// <summary>
@@ -121,8 +151,14 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@user", User ?? "");
             objcomm.Parameters.AddWithValue("@pass", Pass ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         /// <summary>
         /// This overload writes to the password table, not login.
@@ -136,19 +172,31 @@ namespace ajans
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@pass", Pass ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         } public DataSet SelectPassword()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = "SELECT password FROM password";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "password");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "password");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -161,8 +209,14 @@ namespace ajans
             objcomm.Connection = objconn;
             objcomm.CommandText = "Insert into password values('')";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
         }
     }

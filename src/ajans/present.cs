@@ -74,8 +74,14 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@prsTime", prs_time ?? "");
             objcomm.Parameters.AddWithValue("@prsStatus", prs_status ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
         
         }
@@ -86,27 +92,33 @@ namespace ajans
         public void ServiceCarCount()
         {
             objcomm.Connection = objconn;
-            // Sets status to '0', the same value the waiting queries filter on, so the entry stays
-            // in the waiting set.
-            objcomm.CommandText = "UPDATE present SET prs_status='0' WHERE prs_id =@prsID";
+            // Sets status to '1', served, as InsertService does, so the entry leaves the waiting
+            // set.
+            objcomm.CommandText = "UPDATE present SET prs_status='1' WHERE prs_id =@prsID";
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@prsID", prs_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
-            // The filter is count >= 0, so a count of 0 still drops to -1 and the counter can go
-            // negative.
-            objcomm.CommandText = "UPDATE count SET count= count - " + 1 + " WHERE count >= 0 ";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                // The filter is count > 0, so a count of 0 stays 0 and the counter never goes
+                // negative.
+                objcomm.CommandText = "UPDATE count SET count= count - " + 1 + " WHERE count > 0 ";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
 
         }
         public DataSet SelectPresent()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -115,8 +127,14 @@ namespace ajans
             objda.SelectCommand.CommandText = "select prs_id as [کد حضور] , dvr_id as [کد راننده] ,prs_date as [تاریخ], prs_time as [ساعت] from present where prs_status='0' ";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -124,7 +142,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectDvrPresent(string prsID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -132,13 +150,19 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@prsID", prsID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectDvrPresent2(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -148,13 +172,19 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@dvrID", dvrID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectPresent2(string PrsID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -164,13 +194,19 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@prsID", PrsID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectPresentDriver()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -178,8 +214,14 @@ namespace ajans
             objda.SelectCommand.CommandText = @"select prs_id as [کد حضور] , present.dvr_id as [کد راننده] ,dvr_name + ' ' + dvr_fname as [نام راننده], dvr_car_class as [کلاس ماشین] FROM present INNER JOIN driver ON present.dvr_id=driver.dvr_id WHERE prs_status='0' ORDER BY prs_id ";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -188,7 +230,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriverPresent(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -196,13 +238,19 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@dvrID", dvrID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectDriverPresent()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -210,8 +258,14 @@ namespace ajans
             objda.SelectCommand.CommandText = @"SELECT COUNT(present.dvr_id) AS 'وضعیت' FROM present INNER JOIN driver ON present.dvr_id = driver.dvr_id WHERE (present.prs_status = '0') AND (present.dvr_id != '0')";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -220,41 +274,59 @@ namespace ajans
         /// </summary>
         public DataSet SelectTopCar()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = @"SELECT COUNT(prs_id) as [کد حضور] FROM present  INNER JOIN  driver ON present.dvr_id = driver.dvr_id WHERE prs_status='0' AND dvr_car_class=N'مدل بالا'";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectMiddleCar()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = @"SELECT COUNT(prs_id) as [کد حضور] FROM present  INNER JOIN  driver ON present.dvr_id = driver.dvr_id WHERE prs_status='0' AND dvr_car_class=N'مدل متوسط'";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectButtonCar()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = @"SELECT COUNT(prs_id) as [کد حضور] FROM present  INNER JOIN  driver ON present.dvr_id = driver.dvr_id WHERE prs_status='0' AND dvr_car_class=N'مدل پایین'";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -263,7 +335,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectPresent(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -271,21 +343,33 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@dvrID", dvrID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectPresentCount()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = "SELECT COUNT(prs_id) as [کد حضور] FROM present WHERE prs_status='0'";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         
@@ -295,15 +379,21 @@ namespace ajans
         /// </summary>
         public DataSet SelectCarCount()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = "select count as [تعداد] from count ";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "count");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "count");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -312,15 +402,21 @@ namespace ajans
         /// </summary>
         public DataSet SelectPrsID()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = @"select MIN(prs_id) as [کد حضور] from present INNER JOIN driver ON present.dvr_id=driver.dvr_id WHERE prs_status ='0'";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         } 
         /// <summary>
@@ -329,7 +425,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectPrsID(string reqCarClass)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
@@ -337,8 +433,14 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@carClass", reqCarClass ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         /// <summary>
@@ -346,15 +448,21 @@ namespace ajans
         /// </summary>
         public DataSet MaxPrsID()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
 
             objda.SelectCommand.CommandText = @"SELECT MAX(prs_id) as [MAX] FROM present";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
 
         }
@@ -370,8 +478,14 @@ namespace ajans
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@prsID", prs_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
           
         }
         /// <summary>
@@ -383,8 +497,14 @@ namespace ajans
             objcomm.Connection = objconn;
             objcomm.CommandText = @"DELETE FROM present WHERE  prs_status ='0'";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
         }
 
@@ -395,8 +515,14 @@ namespace ajans
             // from every count row, with no floor at zero.
             objcomm.CommandText = "UPDATE count SET count= count - '" + 1+ "'";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
             
         }
         public void UpdateCountPresent2()
@@ -406,8 +532,14 @@ namespace ajans
             // Adds one to every count row; pair each entry added to the queue with one call.
             objcomm.CommandText = "UPDATE count SET count= count + '" + 1 + "'";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
             
         }  
         /// <summary>
@@ -418,8 +550,14 @@ namespace ajans
             objcomm.Connection = objconn;
             objcomm.CommandText = "INSERT INTO count VALUES(0)";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
         }
         public void UpdateCountNull()
@@ -429,8 +567,14 @@ namespace ajans
             // Resets every count row to zero; '0' is converted to the column's type.
             objcomm.CommandText = "UPDATE count SET count='0'";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
             
         } 
     

@@ -13,23 +13,29 @@ namespace ajans
        //جمع موجودی حساب
        public DataSet SelectAllAmount()
        {
-           // Clearing first keeps rows from an earlier report out of this result, because objds is
-           // shared by every method here.
-           objds.Clear();
+           // Resetting first keeps the rows and columns of an earlier report out of this result,
+           // because objds is shared by every method here.
+           objds.Reset();
            objda.SelectCommand = new SqlCommand();
            objda.SelectCommand.Connection = objconn;
            // With no rows in amount, SUM gives one row holding NULL rather than zero.
            objda.SelectCommand.CommandText = "SELECT SUM(amount) as [موجودی] FROM amount";
            objda.SelectCommand.CommandType = CommandType.Text;
            objconn.Open();
-           objda.Fill(objds, "amount");
-           objconn.Close();
+           try
+           {
+               objda.Fill(objds, "amount");
+           }
+           finally
+           {
+               objconn.Close();
+           }
            return objds;
        }       
         //بیشترین حضور
         public DataSet SelectMaxPresent()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Only drivers with at least one attendance row appear, because of the inner join.
@@ -37,14 +43,20 @@ namespace ajans
             objda.SelectCommand.CommandText = "SELECT TOP 5 present.dvr_id AS [کد راننده], driver.dvr_name + ' ' + driver.dvr_fname AS [نام راننده], COUNT(present.prs_id) AS [تعداد حضور] FROM present INNER JOIN driver ON present.dvr_id = driver.dvr_id where driver.dvr_delete=0 GROUP BY present.dvr_id, driver.dvr_name, driver.dvr_fname ORDER BY [تعداد حضور] DESC ";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         //کمترین حضور
         public DataSet SelectMinPresent()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Same query as SelectMaxPresent in ascending order, so drivers with zero attendance
@@ -52,18 +64,24 @@ namespace ajans
             objda.SelectCommand.CommandText = "SELECT TOP 5 present.dvr_id AS [کد راننده], driver.dvr_name + ' ' + driver.dvr_fname AS [نام راننده], COUNT(present.prs_id) AS [تعداد حضور] FROM present INNER JOIN driver ON present.dvr_id = driver.dvr_id where driver.dvr_delete=0 GROUP BY present.dvr_id, driver.dvr_name, driver.dvr_fname ORDER BY [تعداد حضور]";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         //آخرین حضور
         public DataSet SelectLastPresent(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Finds the driver's latest prs_date, then the latest prs_time on that date, then the
-            // row at that time. A driver with no attendance gets an empty table.
+            // driver's row at that date and time. A driver with no attendance gets an empty table.
             objda.SelectCommand.CommandText = "SELECT MAX(present.prs_id) AS [کد حضور], present.dvr_id AS [کد راننده], " +
                                              "driver.dvr_name + ' ' + driver.dvr_fname AS [نام راننده], present.prs_date AS [تاریخ حضور], present.prs_time AS [ساعت حضور] " + 
                                              "FROM present " +
@@ -77,21 +95,27 @@ namespace ajans
                                                                                             "FROM present AS present_1 " +
                                                                                          "WHERE(dvr_id = @dvrID and dvr_delete=0))) " +
                                                                                            "AND " +
-                                                                                        "(dvr_id = @dvrID and dvr_delete=0) " +
-                                             "AND (dvr_id = @dvrID and dvr_delete=0))) " +
+                                                                                        "(dvr_id = @dvrID and dvr_delete=0)) " +
+                                             "AND (present.dvr_id = @dvrID and dvr_delete=0) AND (present.prs_date = (SELECT MAX(prs_date) FROM present AS present_3 WHERE(dvr_id = @dvrID)))) " +
                                              "GROUP BY present.dvr_id, driver.dvr_name, driver.dvr_fname, present.prs_date, present.prs_time";
             // A null id becomes an empty string, which matches no driver and returns no rows.
             objda.SelectCommand.Parameters.AddWithValue("@dvrID", dvrID ?? string.Empty);
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         //بیشترین درخواست
         public DataSet SelectMaxRequest()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Customer 0 is left out here, and DeleteAllInformation also keeps it. Deleted
@@ -102,14 +126,20 @@ namespace ajans
                                               "ORDER BY [تعداد درخواست] DESC";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         //کمترین درخواست
         public DataSet SelectMinRequest()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Ascending order of the same join, so a customer with no requests cannot be ranked
@@ -120,14 +150,20 @@ namespace ajans
                                               "ORDER BY [تعداد درخواست]";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         //تعداد درخواست مشخص شده
         public DataSet SelectCountRequest(string cusID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Gives one row for the customer, or none when the id is 0, deleted, unknown or has no
@@ -141,14 +177,20 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         //کمترین سرویس
         public DataSet SelectMinService()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Only dates with at least one service are grouped, so a day with no services is never
@@ -158,14 +200,20 @@ namespace ajans
                                               "ORDER BY COUNT(ser_id)";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "service");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "service");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         //بیشترین سرویس
         public DataSet SelectMaxService()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Returns at most one date. When several dates share the top count, which one comes
@@ -175,14 +223,20 @@ namespace ajans
                                               "ORDER BY [تعداد سرویس] DESC";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "service");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "service");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         //میانگین سرویس ماهیانه
         public DataSet SelectAvrageService(string Date)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // ser_date is prefix-matched as text, so Date must be the leading part of the stored
@@ -194,14 +248,20 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@date", Date ?? string.Empty);
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "service");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "service");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         //پرتردد ترین مسیر
         public DataSet SelectMaxStreet()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Only requests that have a service row are counted. COUNT on the street column skips
@@ -209,11 +269,17 @@ namespace ajans
             objda.SelectCommand.CommandText = "SELECT TOP (1) request.req_end_street AS مسیر, COUNT(request.req_end_street) AS 'تعداد' " +
                                               "FROM service INNER JOIN request ON service.req_id = request.req_id " +
                                               "GROUP BY request.req_end_street " +
-                                              "ORDER BY 'تعداد' DESC ";
+                                              "ORDER BY [تعداد] DESC ";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "service");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "service");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
 
@@ -229,89 +295,95 @@ namespace ajans
             // rows, so dependent rows go before the rows they refer to.
             objcomm.CommandText = "DELETE FROM service";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            objcomm.CommandText = "DELETE FROM request";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                objcomm.CommandText = "DELETE FROM request";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            objcomm.CommandText = "DELETE FROM present";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                objcomm.CommandText = "DELETE FROM present";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            objcomm.CommandText = "DELETE FROM coffer";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                objcomm.CommandText = "DELETE FROM coffer";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            // Customer 0 is kept, matching the reports that exclude cus_id 0.
-            objcomm.CommandText = "DELETE FROM customer WHERE cus_id != 0";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                // Customer 0 is kept, matching the reports that exclude cus_id 0.
+                objcomm.CommandText = "DELETE FROM customer WHERE cus_id != 0";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            objcomm.CommandText = "DELETE FROM amount";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                objcomm.CommandText = "DELETE FROM amount";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            objcomm.CommandText = "DELETE FROM driver";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                objcomm.CommandText = "DELETE FROM driver";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            // Car 0 is kept. Cars are deleted after drivers.
-            objcomm.CommandText = "DELETE FROM car WHERE car_id != 0";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                // Car 0 is kept. Cars are deleted after drivers.
+                objcomm.CommandText = "DELETE FROM car WHERE car_id != 0";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            // Area 0 is kept, in the same way as customer 0 and car 0.
-            objcomm.CommandText = "DELETE FROM area WHERE area_id != 0";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                // Area 0 is kept, in the same way as customer 0 and car 0.
+                objcomm.CommandText = "DELETE FROM area WHERE area_id != 0";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
-            // This also empties the password and login tables.
-            objcomm.CommandText = "DELETE FROM password";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
-
-
-            objcomm.CommandText = "DELETE FROM login";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                // This also empties the password and login tables.
+                objcomm.CommandText = "DELETE FROM password";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            objcomm.CommandText = "DELETE FROM count";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                objcomm.CommandText = "DELETE FROM login";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            objcomm.CommandText = "DELETE FROM ajans";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                objcomm.CommandText = "DELETE FROM count";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
 
 
-            objcomm.CommandText = "DELETE FROM queue";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                objcomm.CommandText = "DELETE FROM ajans";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+                objconn.Close();
+
+
+                objcomm.CommandText = "DELETE FROM queue";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
     }
 }

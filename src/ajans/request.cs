@@ -135,13 +135,19 @@ namespace ajans
             objcomm.Parameters.AddWithValue("@req_amount", req_amount ?? "");
             objcomm.Parameters.AddWithValue("@req_ser_status", req_ser_status ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
         }
         public DataSet SelectRequest()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // The car count column shows req_ser_status, which is the remaining count, not the
@@ -150,8 +156,14 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
@@ -159,7 +171,7 @@ namespace ajans
 
         public DataSet SelectRequest(string ReqID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT req_id AS [کد درخواست],req_cus_name AS [نام مشتری], req_date as [تاریخ] ,req_time AS [ساعت], req_ser_status AS [تعداد ماشین], req_car_class AS [کلاس ماشین],req_street + '-' + req_address AS [آدرس مبدا],req_end_street + '-' + req_end_address + '-' + req_end_name AS [آدرس مقصد],req_amount FROM request WHERE req_id=@req_id AND req_ser_status > '0'";
@@ -167,8 +179,14 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
@@ -176,7 +194,7 @@ namespace ajans
 
         public DataSet SelectRequest2(string ReqName)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT req_id AS [کد درخواست],req_cus_name AS [نام مشتری], req_date as [تاریخ] ,req_time AS [ساعت], req_ser_status AS [تعداد ماشین], req_car_class AS [کلاس ماشین],req_street + '-' + req_address AS [آدرس مبدا],req_end_street + '-' + req_end_address + '-' + req_end_name AS [آدرس مقصد] FROM request WHERE req_cus_name LIKE" + " '%' + @req_cus_name + '%'" + " AND req_ser_status > '0'";
@@ -184,8 +202,14 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
@@ -193,7 +217,7 @@ namespace ajans
 
         public DataSet SelectRequestCHK1()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Only requests from registered customers still present in customer are listed.
@@ -201,15 +225,21 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
         }
         public DataSet SelectRequestCHK2()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Unregistered requests (cus_id 0) are split by a fixed marker value: this query tests
@@ -218,8 +248,14 @@ namespace ajans
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
@@ -227,15 +263,21 @@ namespace ajans
 
         public DataSet SelectRequestCHK3()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT req_id AS [کد درخواست],req_cus_name AS [نام مشتری], req_date as [تاریخ] ,req_time AS [ساعت], req_ser_status AS [تعداد ماشین], req_car_class AS [کلاس ماشین],req_street + '-' + req_address AS [آدرس مبدا],req_end_street + '-' + req_end_address + '-' + req_end_name AS [آدرس مقصد] FROM request WHERE request.cus_id = " + "'0' AND req_cus_name !=N'حضوری' " + "AND req_ser_status > '0'";
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
@@ -243,15 +285,21 @@ namespace ajans
 
         public DataSet SelectRequestCount()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "select count(req_id) as [کد درخواست] from request where req_ser_status > '0'";
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
 
@@ -259,7 +307,7 @@ namespace ajans
 
         public DataSet SelectCustomerRequest(string cusID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // This counts the customer's open requests. A nonzero value means the customer has
@@ -268,28 +316,40 @@ namespace ajans
             objda.SelectCommand.Parameters.AddWithValue("@cus_id", cusID ?? "");
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
         }
         public DataSet SelectCustomerRequest()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandText = "SELECT COUNT(customer.cus_id) AS 'وضعیت' FROM request INNER JOIN customer ON request.cus_id = customer.cus_id WHERE (request.cus_id !='0') AND (request.req_ser_status > '0')";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
             return objds;
         }
         
         public DataSet MaxReqID()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Deleted requests are removed from the table, so the maximum can fall and an id can
@@ -297,8 +357,14 @@ namespace ajans
             objda.SelectCommand.CommandText = "SELECT MAX(req_id) as [MAX] FROM request";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
 
@@ -311,8 +377,14 @@ namespace ajans
             objcomm.CommandText = "DELETE FROM request WHERE  req_id=@req_id";
             objcomm.Parameters.AddWithValue("@req_id", req_id ?? "");
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
        
         public void DeleteAllRequest()
@@ -320,12 +392,18 @@ namespace ajans
             objcomm.Connection = objconn;
             objcomm.CommandText = "DELETE FROM request WHERE  req_id !=" + "'0'";
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         public DataSet SelectReqID()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // The oldest open request is chosen by taking the earliest date, then the earliest
@@ -336,17 +414,23 @@ namespace ajans
 
                 "(SELECT MIN(req_time) FROM " + " request WHERE " +
                 " (req_date = (SELECT MIN(req_date) FROM " + " request WHERE (req_ser_status > '0')))" +
-                "AND(req_ser_status >" + "'" + '0' + "'" + ")))GROUP BY req_amount,req_car_class";
+                "AND(req_ser_status >" + "'" + '0' + "'" + "))) AND (req_date = (SELECT MIN(req_date) FROM request WHERE (req_ser_status > '0'))) AND (req_ser_status > '0') GROUP BY req_amount,req_car_class";
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
        public DataSet SelectQueue()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // This uses the same oldest-open selection as SelectReqID, but returns the id and a
@@ -355,26 +439,38 @@ namespace ajans
 
                 "(SELECT MIN(req_time) FROM " + " request WHERE " +
                 " (req_date = (SELECT MIN(req_date) FROM " + " request WHERE (req_ser_status > '0')))" +
-                "AND(req_ser_status >" + "'" + '0' + "'" + ")))";
+                "AND(req_ser_status >" + "'" + '0' + "'" + "))) AND (req_date = (SELECT MIN(req_date) FROM request WHERE (req_ser_status > '0'))) AND (req_ser_status > '0')";
 
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
  
         }
        public DataSet SelectQueue2()
        {
-           objds.Clear();
+           objds.Reset();
            objda.SelectCommand = new SqlCommand();
            objda.SelectCommand.Connection = objconn;
            // This lists all open requests, oldest first, by date and then time.
            objda.SelectCommand.CommandText = "SELECT req_id as [کد درخواست],req_cus_name as [نام],req_date as [تاریخ], req_time AS [ساعت] FROM request WHERE req_ser_status > 0 ORDER BY req_date, req_time";
            objda.SelectCommand.CommandType = CommandType.Text;
            objconn.Open();
-           objda.Fill(objds, "request");
-           objconn.Close();
+           try
+           {
+               objda.Fill(objds, "request");
+           }
+           finally
+           {
+               objconn.Close();
+           }
            return objds;
 
        }
@@ -388,8 +484,14 @@ namespace ajans
            objcomm.CommandText = "UPDATE request SET req_ser_status= req_ser_status - " + 1 + "WHERE req_id=@req_id";
            objcomm.Parameters.AddWithValue("@req_id", req_id ?? "");
            objconn.Open();
-           objcomm.ExecuteNonQuery();
-           objconn.Close();
+           try
+           {
+               objcomm.ExecuteNonQuery();
+           }
+           finally
+           {
+               objconn.Close();
+           }
        }
        public void InsertQueue(string que_req_id, string que_date, string que_time, string que_alarm)
        {
@@ -402,19 +504,31 @@ namespace ajans
            objcomm.Parameters.AddWithValue("@que_time", que_time ?? "");
            objcomm.Parameters.AddWithValue("@que_alarm", que_alarm ?? "");
            objconn.Open();
-           objcomm.ExecuteNonQuery();
-           objconn.Close();
+           try
+           {
+               objcomm.ExecuteNonQuery();
+           }
+           finally
+           {
+               objconn.Close();
+           }
        }
        public DataSet SelectQueue3()
        {
-           objds.Clear();
+           objds.Reset();
            objda.SelectCommand = new SqlCommand();
            objda.SelectCommand.Connection = objconn;
            objda.SelectCommand.CommandText = "SELECT que_req FROM queue";
            objda.SelectCommand.CommandType = CommandType.Text;
            objconn.Open();    
-           objda.Fill(objds, "queue");
-           objconn.Close();   
+           try
+           {
+               objda.Fill(objds, "queue");
+           }
+           finally
+           {
+               objconn.Close();   
+           }
            return objds;
 
        }

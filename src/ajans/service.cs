@@ -108,46 +108,52 @@ namespace ajans
             AddParameter(this.objcomm, "@serValue", this.ser_value);
             this.objcomm.CommandText = "INSERT INTO service VALUES(@serID, @reqID, @prsID, @amount, @serDate, @serTime, @serValue)";
             this.objconn.Open();
-            this.objcomm.ExecuteNonQuery();
-            this.objconn.Close();
+            try
+            {
+                this.objcomm.ExecuteNonQuery();
+                this.objconn.Close();
 
-            // add amount to car
-            this.objcomm.CommandText =
-            "UPDATE driver SET dvr_amount = dvr_amount + @amount WHERE(driver.dvr_id = (SELECT driver.dvr_id FROM driver INNER JOIN "+
-             " present ON driver.dvr_id = present.dvr_id WHERE(present.prs_id = @prsID)))";
-            this.objconn.Open();
-            this.objcomm.ExecuteNonQuery();
-            this.objconn.Close();
-
-
-            //update present - prs_status = 1
-            this.objcomm.CommandText = "UPDATE present SET prs_status= '1' WHERE prs_id=@prsID";
-            this.objconn.Open();
-            this.objcomm.ExecuteNonQuery();
-            this.objconn.Close();
-
-            //update customer
-            this.objcomm.CommandText =
-            "UPDATE customer SET cus_amount = cus_amount + @amount WHERE(customer.cus_id = (SELECT customer.cus_id FROM customer INNER JOIN "+
-             " request ON customer.cus_id = request.cus_id WHERE(customer.cus_id <> '0') AND (request.req_id = @reqID)))";
-            this.objconn.Open();
-            this.objcomm.ExecuteNonQuery();
-            this.objconn.Close();
-
-            //update request - decrease req_ser_status
-            this.objcomm.CommandText=  "UPDATE request SET req_ser_status=req_ser_status - " + 1 +
-                                              "WHERE req_id=@reqID";
-            this.objconn.Open();
-            this.objcomm.ExecuteNonQuery();
-            this.objconn.Close();
+                // add amount to car
+                this.objcomm.CommandText =
+                "UPDATE driver SET dvr_amount = dvr_amount + @amount WHERE(driver.dvr_id = (SELECT driver.dvr_id FROM driver INNER JOIN "+
+                 " present ON driver.dvr_id = present.dvr_id WHERE(present.prs_id = @prsID)))";
+                this.objconn.Open();
+                this.objcomm.ExecuteNonQuery();
+                this.objconn.Close();
 
 
-             //update count 
-            objcomm.CommandText =
-            "UPDATE count SET count= count - " + 1 + " WHERE count >= 0 ";
-            objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+                //update present - prs_status = 1
+                this.objcomm.CommandText = "UPDATE present SET prs_status= '1' WHERE prs_id=@prsID";
+                this.objconn.Open();
+                this.objcomm.ExecuteNonQuery();
+                this.objconn.Close();
+
+                //update customer
+                this.objcomm.CommandText =
+                "UPDATE customer SET cus_amount = cus_amount + @amount WHERE(customer.cus_id = (SELECT customer.cus_id FROM customer INNER JOIN "+
+                 " request ON customer.cus_id = request.cus_id WHERE(customer.cus_id <> '0') AND (request.req_id = @reqID)))";
+                this.objconn.Open();
+                this.objcomm.ExecuteNonQuery();
+                this.objconn.Close();
+
+                //update request - decrease req_ser_status
+                this.objcomm.CommandText=  "UPDATE request SET req_ser_status=req_ser_status - " + 1 +
+                                                  "WHERE req_id=@reqID";
+                this.objconn.Open();
+                this.objcomm.ExecuteNonQuery();
+                this.objconn.Close();
+
+
+                 //update count 
+                objcomm.CommandText =
+                "UPDATE count SET count= count - " + 1 + " WHERE count > 0 ";
+                objconn.Open();
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
 
         } // end function Service
 
@@ -160,15 +166,21 @@ namespace ajans
         {
             // Each query method clears and refills the shared DataSet, so a set returned earlier
             // is emptied by the next call.
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
             this.objda.SelectCommand.CommandText ="select ser_id as [کد سرویس] , req_id as [کد درخواست] ,prs_id as [کد حضور], ser_amount as [مبلغ] from service";
 
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -179,7 +191,7 @@ namespace ajans
         ///	
         public DataSet SelectRequestService()
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
 
@@ -188,8 +200,14 @@ namespace ajans
             this.objda.SelectCommand.CommandText = "SELECT COUNT(service.req_id) AS [وضعیت] FROM service INNER JOIN request ON service.req_id = request.req_id WHERE (request.req_ser_status > '0')";
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -198,7 +216,7 @@ namespace ajans
         ///	
         public DataSet SelectRequestService(string reqID)
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
 
@@ -208,8 +226,14 @@ namespace ajans
             AddParameter(this.objda.SelectCommand, "@reqID", reqID);
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -220,7 +244,7 @@ namespace ajans
         ///	
         public DataSet SelectPresentService(string prsID)
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
 
@@ -230,8 +254,14 @@ namespace ajans
             AddParameter(this.objda.SelectCommand, "@prsID", prsID);
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -242,15 +272,21 @@ namespace ajans
         ///	
         public DataSet SelectPresentService()
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
 
             this.objda.SelectCommand.CommandText = "SELECT COUNT(service.prs_id) AS [وضعیت] FROM service INNER JOIN present ON service.prs_id = present.prs_id WHERE (present.prs_status > '0')";
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -262,7 +298,7 @@ namespace ajans
         /// </summary>
         public DataSet MaxSerID()
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
             // MAX over an empty table gives a single NULL row, not an empty result.
@@ -270,8 +306,14 @@ namespace ajans
 
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -282,7 +324,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriverAmount(string dvrID)
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
             this.objda.SelectCommand.CommandText ="SELECT driver.dvr_id AS [کد راننده], driver.dvr_name + ' ' + driver.dvr_fname AS [نام راننده], service.ser_date AS [تاریخ سرویس],  service.ser_time AS [ساعت سرویس], service.ser_id AS [کد سرویس],  service.ser_amount AS [مبلغ] FROM service INNER JOIN "+
@@ -290,8 +332,14 @@ namespace ajans
             AddParameter(this.objda.SelectCommand, "@dvrID", dvrID);
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -302,7 +350,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriverAmount2(string dvrID)
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
             this.objda.SelectCommand.CommandText =
@@ -310,8 +358,14 @@ namespace ajans
             AddParameter(this.objda.SelectCommand, "@dvrID", dvrID);
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "driver");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "driver");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -322,7 +376,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriverAmount(string dvrID, string Date)
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
             // Matches dates by prefix, so passing a year and month such as "1390/05" totals the
@@ -336,8 +390,14 @@ namespace ajans
 
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -349,7 +409,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriverAmount3(string dvrID)
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
             // Lists only services whose ser_value is still '0', that is, not yet marked by
@@ -359,8 +419,14 @@ namespace ajans
             AddParameter(this.objda.SelectCommand, "@dvrID", dvrID);
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -372,7 +438,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriverAmount(string dvrID, string Date1, string Date2)
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
             // BETWEEN compares stored date strings as text, so the range works only when all dates
@@ -388,8 +454,14 @@ namespace ajans
 
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -401,7 +473,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectDriverAmount4(string dvrID)
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
             // Same list as SelectDriverAmount3 limited to ten rows; with no ORDER BY, which ten
@@ -411,8 +483,14 @@ namespace ajans
             AddParameter(this.objda.SelectCommand, "@dvrID", dvrID);
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -425,7 +503,7 @@ namespace ajans
         /// </summary>
         public DataSet SelectServiceReport2(string serID)
         {
-            this.objds.Clear();
+            this.objds.Reset();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
             // The parameter is added once and stays on the select command for all three queries
@@ -434,20 +512,26 @@ namespace ajans
             this.objda.SelectCommand.CommandText = "select * from service where ser_id=@serID";            
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(this.objds, "service");
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(this.objds, "service");
+                this.objconn.Close();
 
-            this.objda.SelectCommand.CommandText = "select * from request inner join service on request.req_id=service.req_id where ser_id=@serID";
-            this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
-            this.objconn.Open();
-            this.objda.Fill(this.objds, "request");
-            this.objconn.Close();
+                this.objda.SelectCommand.CommandText = "select * from request inner join service on request.req_id=service.req_id where ser_id=@serID";
+                this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
+                this.objconn.Open();
+                this.objda.Fill(this.objds, "request");
+                this.objconn.Close();
 
-            this.objda.SelectCommand.CommandText = "select * from present inner join service on present.prs_id=service.prs_id  where ser_id=@serID";
-            this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
-            this.objconn.Open();
-            this.objda.Fill(this.objds, "present");
-            this.objconn.Close();
+                this.objda.SelectCommand.CommandText = "select * from present inner join service on present.prs_id=service.prs_id  where ser_id=@serID";
+                this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
+                this.objconn.Open();
+                this.objda.Fill(this.objds, "present");
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
 
             return this.objds;
         }
@@ -471,8 +555,14 @@ namespace ajans
             this.objda.SelectCommand.Connection = this.objconn;
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
             this.objconn.Open();
-            this.objda.Fill(dt);
-            this.objconn.Close();
+            try
+            {
+                this.objda.Fill(dt);
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
             return dt;
         }
         
@@ -488,8 +578,14 @@ namespace ajans
             AddParameter(this.objcomm, "@serID", serID);
             this.objcomm.CommandText = "UPDATE service SET ser_value='1' WHERE ser_id=@serID";
             this.objconn.Open();
-            this.objcomm.ExecuteNonQuery();
-            this.objconn.Close();
+            try
+            {
+                this.objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
         }
 
 
@@ -507,14 +603,20 @@ namespace ajans
             AddParameter(this.objcomm, "@amount", Amount);
             this.objcomm.CommandText = "INSERT INTO amount VALUES(@dvrID, @date, @time, @amount)";
             this.objconn.Open();
-            this.objcomm.ExecuteNonQuery();
-            this.objconn.Close();
+            try
+            {
+                this.objcomm.ExecuteNonQuery();
+                this.objconn.Close();
 
-            //Update stock in coffer
-            this.objcomm.CommandText = "UPDATE coffer SET stock= stock + @amount";
-            this.objconn.Open();
-            this.objcomm.ExecuteNonQuery();
-            this.objconn.Close();
+                //Update stock in coffer
+                this.objcomm.CommandText = "UPDATE coffer SET stock= stock + @amount";
+                this.objconn.Open();
+                this.objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
         }
 
 
@@ -527,8 +629,14 @@ namespace ajans
             this.objcomm.CommandType = System.Data.CommandType.Text;
             this.objcomm.CommandText = "INSERT INTO coffer VALUES(0)";
             this.objconn.Open();
-            this.objcomm.ExecuteNonQuery();
-            this.objconn.Close();
+            try
+            {
+                this.objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                this.objconn.Close();
+            }
         }
 
 

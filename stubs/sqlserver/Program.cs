@@ -80,9 +80,6 @@ static class Program
                 limit = t[i + count - (count == 4 ? 2 : 1)];
                 t.RemoveRange(i, count);
             }
-            else if (word == "ORDER" && t[i + 1].ToUpperInvariant() == "BY")
-                for (int j = i + 2; j < t.Count && t[j] != ")"; j++)
-                    if (t[j].StartsWith("'")) t[j] = "[" + t[j].Trim('\'') + "]";
         }
         // UPDATE t SET ... FROM t INNER JOIN u ON c WHERE w  ->  UPDATE t SET ... FROM u WHERE (c) AND (w)
         if (t[0].ToUpperInvariant() == "UPDATE")

@@ -1,3 +1,4 @@
+using System.Data;
 using Xunit;
 using static ajans.Tests.database;
 
@@ -16,11 +17,11 @@ namespace ajans.Tests
         }
 
         /// <summary>
-        /// Two rides to شمال and one to جنوب, each sent to driver 1.
+        /// Two rides to جنوب and one to شمال, each sent to driver 1.
         /// </summary>
         private static void rides()
         {
-            string[] ends = { "شمال", "جنوب", "شمال" };
+            string[] ends = { "جنوب", "شمال", "جنوب" };
             for (int i = 0; i < 3; i++)
             {
                 add_request((i + 1).ToString(), "1", "علی", "مرکز", "08:0" + i + ":00", "3000", "1", ends[i]);
@@ -62,7 +63,7 @@ namespace ajans.Tests
             add_customer("2", "رضا", "1", "مرکز");
             rides();
             add_request("9", "2", "رضا", "مرکز", "09:00:00", "3000", "1");
-            Assert.Equal("شمال", first(new report().SelectMaxStreet()));
+            Assert.Equal("جنوب", first(new report().SelectMaxStreet()));
             Assert.Equal(2, new report().SelectMaxStreet().Tables[0].Rows[0][1]);
             Assert.Equal(1, first(new report().SelectMaxRequest()));
             Assert.Equal(2, first(new report().SelectMinRequest()));
@@ -70,6 +71,27 @@ namespace ajans.Tests
             Assert.Equal(3, new report().SelectCountRequest("1").Tables[0].Rows[0][2]);
             Assert.Equal(3, new report().SelectMaxService().Tables[0].Rows[0][1]);
             Assert.Equal(0.1, (double)first(new report().SelectAvrageService(static_variables.today().Substring(0, 7))), 6);
+        }
+
+        [Fact]
+        public void the_last_attendance_is_the_drivers_own_latest_row()
+        {
+            add_car("2", "سمند", "مدل بالا");
+            add_driver("2", "2", "سمند", "مدل بالا");
+            string[] drivers = { "1", "1", "2" };
+            for (int i = 0; i < 3; i++)
+            {
+                present objpresent = new present();
+                objpresent.SetPrsID((i + 1).ToString());
+                objpresent.SetDvrID(drivers[i]);
+                objpresent.SetPrsDate("1403/01/0" + (i + 1));
+                objpresent.SetPrsTime("09:00:00");
+                objpresent.SetPrsStatus("1");
+                objpresent.InsertPresent();
+            }
+            DataTable last = new report().SelectLastPresent("1").Tables[0];
+            Assert.Single(last.Rows);
+            Assert.Equal(2, last.Rows[0]["کد حضور"]);
         }
 
         [Fact]

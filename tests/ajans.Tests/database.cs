@@ -103,14 +103,14 @@ namespace ajans.Tests
         /// <summary>
         /// A request as form_request saves one; cusID 0 with name حضوری is an in-person one.
         /// </summary>
-        public static void add_request(string id, string cusID, string name, string street, string time, string amount, string cars, string end = "شمال")
+        public static void add_request(string id, string cusID, string name, string street, string time, string amount, string cars, string end = "شمال", string date = "1403/01/01")
         {
             request objrequest = new request();
             objrequest.SetReqID(id);
             objrequest.SetCusID(cusID);
             objrequest.SetReqCusName(name);
             objrequest.SetReqStreet(street);
-            objrequest.SetReqDate("1403/01/01");
+            objrequest.SetReqDate(date);
             objrequest.SetReqTime(time);
             objrequest.SetReqEndStreet(end);
             objrequest.SetReqCarClass("مدل بالا");

@@ -66,6 +66,11 @@ namespace ajans.Tests
             Assert.Equal(0, first(new present().SelectTopCar()));
             Assert.Equal(1, first(new present().SelectPresentCount()));
             Assert.Equal(1, first(new present().SelectCarCount()));
+            objpresent.SetPrsID("2");
+            objpresent.ServiceCarCount();
+            Assert.Equal(0, first(new present().SelectPresentCount()));
+            Assert.Equal(0, first(new present().SelectCarCount()));
+            Assert.Null(form_present.check_in("2"));
             objpresent.DeleteAllPresent();
             objpresent.UpdateCountNull();
             Assert.Equal(0, first(new present().SelectPresentCount()));

@@ -1,3 +1,4 @@
+using System.Data;
 using Xunit;
 using static ajans.Tests.database;
 
@@ -29,6 +30,9 @@ namespace ajans.Tests
         {
             string amount;
             string subscriber = new customer().SelectCusAreaAmount("1").Tables[0].Rows[0][0].ToString();
+            customer objcustomer = new customer();
+            objcustomer.SelectCustomer();
+            Assert.Equal(subscriber, objcustomer.SelectCusAreaAmount("1").Tables[0].Rows[0][0].ToString());
             Assert.Null(form_request.insert(kind("1", "علی", "مرکز"), subscriber, "2500", "1", true, out amount));
             Assert.Equal("3500", amount);
             Assert.Null(form_request.insert(kind("0", "حضوری", "حضوری"), "0", "2500", "1", false, out amount));
@@ -72,6 +76,22 @@ namespace ajans.Tests
 
             add_request("2", "1", "علی", "مرکز", "09:00:00", "3500", "1");
             Assert.Equal("راننده ای از این کلاس در صف نیست.", form_service.send());
+        }
+
+        [Fact]
+        public void the_oldest_open_request_comes_first_not_a_closed_or_later_one_at_its_time()
+        {
+            add_car("1", "پژو", "مدل بالا");
+            add_driver("1", "1", "پژو", "مدل بالا");
+            add_request("1", "0", "حضوری", "حضوری", "08:00:00", "2500", "1", date: "1403/01/02");
+            add_request("2", "0", "حضوری", "حضوری", "08:00:00", "2500", "0");
+            add_request("3", "0", "حضوری", "حضوری", "08:00:00", "2500", "1");
+            DataTable oldest = new request().SelectQueue().Tables[0];
+            Assert.Single(oldest.Rows);
+            Assert.Equal(3, oldest.Rows[0]["req_id"]);
+            Assert.Null(form_present.check_in("1"));
+            Assert.Null(form_service.send());
+            Assert.Equal(3, new service().SelectService().Tables[0].Rows[0]["کد درخواست"]);
         }
 
         [Fact]
