@@ -19,10 +19,10 @@ namespace ajans
             // createdNew false and only shows the message. (A named Mutex does not reach across
             // processes under Mono.)
             bool createdNew = true;
-            TcpListener m = new TcpListener(IPAddress.Loopback, 14329);
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 14329);
             try
             {
-                m.Start();
+                listener.Start();
             }
             catch (SocketException)
             {
@@ -43,7 +43,7 @@ namespace ajans
                 Application.Run(new form_login());
                 // Keeps the listener reachable until Run returns, so it is not collected and released
                 // while the login form is open.
-                GC.KeepAlive(m);
+                GC.KeepAlive(listener);
             }
             
             
