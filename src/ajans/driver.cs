@@ -374,8 +374,7 @@ namespace ajans
             DataTable dt = new DataTable();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
-            string sql = "select * from driver where dvr_id=@dvr_id and dvr_delete=0";
-            objda.SelectCommand.CommandText = sql;
+            objda.SelectCommand.CommandText = "select * from driver where dvr_id=@dvr_id and dvr_delete=0";
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", dvrID ?? "");
             objda.SelectCommand.Connection = objconn;
             objda.SelectCommand.CommandType = CommandType.Text;

@@ -546,11 +546,10 @@ namespace ajans
             System.Data.DataTable dt = new System.Data.DataTable();
             this.objda.SelectCommand = new System.Data.SqlClient.SqlCommand();
             this.objda.SelectCommand.Connection = this.objconn;
-            string bb = "select * from service " +
+            this.objda.SelectCommand.CommandText = "select * from service " +
                         "inner join present on service.prs_id=present.prs_id " +
                         "inner join request on service.req_id=request.req_id " +
                         "where ser_id=@serID";
-            this.objda.SelectCommand.CommandText = bb;
             AddParameter(this.objda.SelectCommand, "@serID", serID);
             this.objda.SelectCommand.Connection = this.objconn;
             this.objda.SelectCommand.CommandType = System.Data.CommandType.Text;
